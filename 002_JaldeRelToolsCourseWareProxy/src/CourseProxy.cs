@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using OceanSoft.ServiceCenter.Contracts.Service;
 using OceanSoft.ServiceCenter.Contracts;
-using OceanSoft.Itsp.Contracts;
 using System.Collections.Generic;
 
 namespace JaldeRel.Tools.CourseWareProxy

@@ -6,7 +6,7 @@ using System.IO;
 
 namespace JaldeRel.Tools.CourseWareProxy
 {
-    public static class ProxySettings
+    public static class VersionSetting
     {
         //网络
         public static string Host;
@@ -37,7 +37,7 @@ namespace JaldeRel.Tools.CourseWareProxy
         [DllImport("kernel32", EntryPoint = "GetPrivateProfileInt")]
         private static extern int GetPrivateProfileInt(string section, string key, int def, string filePath);
 
-        static ProxySettings()
+        static VersionSetting()
         {
             //网络
             string Section = "Network";
@@ -75,6 +75,25 @@ namespace JaldeRel.Tools.CourseWareProxy
             try { result = GetPrivateProfileInt(section, key, def, iniFilePath); }
             catch { }
             return result;
+        }
+
+        /// <summary>
+        /// 读取app.ini中的统计地址
+        /// </summary>
+        public static string ReadUserCountPath(string section, string key, string def)
+        {
+            return ReadString(section, key, def);
+        }
+
+        /// <summary>
+        /// 读取程序目录下app.ini中的渠道设置
+        /// </summary>
+        public static string ReadRootUserCountPath(string section, string key, string def)
+        {
+            System.Text.StringBuilder tmpReturnString = new System.Text.StringBuilder(100);
+            try { GetPrivateProfileString(section, key, def, tmpReturnString, 100, Application.StartupPath + "\\app.ini"); }
+            catch { return def; }
+            return tmpReturnString.ToString();
         }
 
         private static bool ReadBool(string section, string key, bool Default)
