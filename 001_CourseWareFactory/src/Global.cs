@@ -5,8 +5,6 @@ using System.IO;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Management;
-using DrabeNex.Framework;
-using DrabeNex.Framework.Win;
 using CourseWareFactory;
 
 
@@ -49,6 +47,10 @@ namespace CourseWareFactory {
         /// 当前正在编辑的工程项目物理路径
         /// </summary>
         public static string CurrentProjectPath;
+        /// <summary>
+        /// 正在录制的视频文件物理路径
+        /// </summary>
+        public static string Current_WmvFile;
         /// <summary>
         /// 历史工程信息集合
         /// </summary>
@@ -139,7 +141,7 @@ namespace CourseWareFactory {
                     //如果有配置项文件，则反序列化，如果没有配置项文件，则创建
                     if (System.IO.File.Exists(filename)) {
                         //如果有配置项文件，则反序列化
-                        appconfig = DrabeNex.Framework.CommonFun.XML_UnSerialize(filename, typeof(AppConfig)) as AppConfig;
+                        appconfig = CommonFun.XML_UnSerialize(filename, typeof(AppConfig)) as AppConfig;
 
                         if (appconfig == null) {
                             MessageDialog.ShowMessageError("系统配置对象反序列化失败");
@@ -159,7 +161,7 @@ namespace CourseWareFactory {
                         SaveAppConfig();
 
                         //删除旧的文件
-                        DrabeNex.Framework.CommonFun.DeleteFile(filename);
+                        CommonFun.DeleteFile(filename);
                     }
                     else {
                         filename = Global.AppDataPath + "AppConfig.cfg";
@@ -173,7 +175,7 @@ namespace CourseWareFactory {
                         }
                         else {
                             //采用二进制的序列化和反序列化的方式
-                            appconfig = DrabeNex.Framework.CommonFun.Binary_UnSerialize(filename) as AppConfig;
+                            appconfig = CommonFun.Binary_UnSerialize(filename) as AppConfig;
 
                             if (appconfig == null) {
                                 MessageDialog.ShowMessageError("系统配置对象反序列化失败");
@@ -197,7 +199,7 @@ namespace CourseWareFactory {
                     //如果有配置项文件，则反序列化，如果没有配置项文件，则创建
                     if (System.IO.File.Exists(filename)) {
                         //如果有配置项文件，则反序列化
-                        debugConfig = DrabeNex.Framework.CommonFun.XML_UnSerialize(filename, typeof(DebugConfig)) as DebugConfig;
+                        debugConfig = CommonFun.XML_UnSerialize(filename, typeof(DebugConfig)) as DebugConfig;
 
                         if (debugConfig == null) {
                             MessageDialog.ShowMessageError("系统配置对象反序列化失败");
@@ -228,7 +230,7 @@ namespace CourseWareFactory {
                 appconfig = new AppConfig();
             }
             string filename = appDataPath + "AppConfig.cfg";
-            DrabeNex.Framework.CommonFun.Binary_Serialize(filename, appconfig);
+            CommonFun.Binary_Serialize(filename, appconfig);
         }
 
         /// <summary>
@@ -240,7 +242,7 @@ namespace CourseWareFactory {
             }
             string filename = appDataPath + "DebugConfig.cfg";
             //采用XML序列化/反序列化的方式，便于二次开发
-            DrabeNex.Framework.CommonFun.XML_Serialize(filename, debugConfig);
+            CommonFun.XML_Serialize(filename, debugConfig);
         }
 
 

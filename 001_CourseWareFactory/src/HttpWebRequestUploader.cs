@@ -1,12 +1,12 @@
 using System;
-using DrabeNex.Framework;
+using OceanSoft.Framework;
 using System.Net;
-using DrabeNex.ServiceCenter.Contracts;
-using DrabeNex.Itsp.Contracts;
+using OceanSoft.ServiceCenter.Contracts;
 using System.IO;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using CourseWareFactory;
+using JaldeRel.Tools.CourseWareProxy;
 
 
 namespace CourseWareFactory
@@ -121,8 +121,8 @@ namespace CourseWareFactory
                 UriBuilder uriBuilder = new UriBuilder(UploadUri);
                 uriBuilder.Query = string.Format("op={0}&fn={1}&cnu={2}",
                   1,
-                  DrabeNex.Framework.EncryptionUtil.Base64Encrypt(file.FileName),
-                  DrabeNex.Framework.EncryptionUtil.Base64Encrypt( CnuFolderName));
+                  OceanSoft.Framework.EncryptionUtil.Base64Encrypt(file.FileName),
+                  OceanSoft.Framework.EncryptionUtil.Base64Encrypt( CnuFolderName));
 
                 //建HTTP发送的请求
                 HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(uriBuilder.Uri);
@@ -183,22 +183,22 @@ namespace CourseWareFactory
                     ticket = ToEncoding(ticket);
                     uriBuilder.Query = string.Format("op={0}&fn={1}&first={2}&last={3}&cfk={4}&dfn={5}&tkn={6}&cnu={7}&frp={8}",
                        2,
-                       DrabeNex.Framework.EncryptionUtil.Base64Encrypt(realFileName),
+                       OceanSoft.Framework.EncryptionUtil.Base64Encrypt(realFileName),
                        file.FirstChunk, file.LastChunk,
-                       DrabeNex.Framework.EncryptionUtil.Base64Encrypt(configKey),
-                       DrabeNex.Framework.EncryptionUtil.Base64Encrypt(file.DefinedFolderName),
-                       ticket, DrabeNex.Framework.EncryptionUtil.Base64Encrypt( CnuFolderName),
-                       DrabeNex.Framework.EncryptionUtil.Base64Encrypt(FolderRelativePath));
+                       OceanSoft.Framework.EncryptionUtil.Base64Encrypt(configKey),
+                       OceanSoft.Framework.EncryptionUtil.Base64Encrypt(file.DefinedFolderName),
+                       ticket, OceanSoft.Framework.EncryptionUtil.Base64Encrypt( CnuFolderName),
+                       OceanSoft.Framework.EncryptionUtil.Base64Encrypt(FolderRelativePath));
                 }
                 else
                 {
                     uriBuilder.Query = string.Format("op={0}&fn={1}&first={2}&last={3}&cfk={4}&dfn={5}&cnu={6}",
                         2,
-                        DrabeNex.Framework.EncryptionUtil.Base64Encrypt(realFileName),
+                        OceanSoft.Framework.EncryptionUtil.Base64Encrypt(realFileName),
                         file.FirstChunk, file.LastChunk,
-                        DrabeNex.Framework.EncryptionUtil.Base64Encrypt(configKey),
-                        DrabeNex.Framework.EncryptionUtil.Base64Encrypt(file.DefinedFolderName),
-                        DrabeNex.Framework.EncryptionUtil.Base64Encrypt(CnuFolderName));
+                        OceanSoft.Framework.EncryptionUtil.Base64Encrypt(configKey),
+                        OceanSoft.Framework.EncryptionUtil.Base64Encrypt(file.DefinedFolderName),
+                        OceanSoft.Framework.EncryptionUtil.Base64Encrypt(CnuFolderName));
                 }
                 //建HTTP发送的请求
                 HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(uriBuilder.Uri);
@@ -245,13 +245,13 @@ namespace CourseWareFactory
         private string ToEncoding(string key)
         {
             string nkey = GetRandNum();
-            nkey = DrabeNex.Framework.EncryptionUtil.Base64Encrypt(nkey);
-            key = DrabeNex.Framework.EncryptionUtil.Base64Encrypt(key);
+            nkey = OceanSoft.Framework.EncryptionUtil.Base64Encrypt(nkey);
+            key = OceanSoft.Framework.EncryptionUtil.Base64Encrypt(key);
             if (nkey.Length < 5)
                 nkey = "TO5CL";
             else
                 nkey = nkey.Substring(0, 5);
-            return DrabeNex.Framework.EncryptionUtil.Base64Encrypt(nkey + key);
+            return OceanSoft.Framework.EncryptionUtil.Base64Encrypt(nkey + key);
         }
 
         /// <summary>

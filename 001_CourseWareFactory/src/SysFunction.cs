@@ -6,9 +6,6 @@ using System.Net.NetworkInformation;
 using System.Security.Principal;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using DrabeNex.Framework;
-using DrabeNex.Framework.Win;
-using VisioForge.Tools;
 using JaldeRel.Tools.CourseWareProxy;
 
 #endregion

@@ -1,8 +1,5 @@
 #region
 
-using System.Windows.Forms;
-using CourseWareFactory.Controls.NewOpen;
-using Microsoft.Office.Interop.PowerPoint;
 using CSharpWin;
 
 #endregion

@@ -8,7 +8,6 @@ using System.Runtime.ExceptionServices;
 using OceanSoft.Framework;
 using OceanSoft.Framework.Win;
 using OceanSoft.ServiceCenter.Contracts;
-using OceanSoft.Itsp.Contracts;
 using System.ServiceModel;
 using JaldeRel.Tools.CourseWareProxy;
 

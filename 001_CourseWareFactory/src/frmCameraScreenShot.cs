@@ -1,11 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using JaldeRel.Tools.CourseWareProxy;
 using System.IO;
 using VisioForge.Types;
-using VisioForge.Tools;
-using Utility;
 namespace CourseWareFactory
 {
     /// <summary>

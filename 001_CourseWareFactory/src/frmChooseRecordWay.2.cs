@@ -1,8 +1,6 @@
 using CSharpWin;
-using Microsoft.Win32;
-using DrabeNex.Framework.Win;
+using OceanSoft.Framework.Win;
 using System;
-using System.IO.Pipes;
 using System.Windows.Forms;
 using System.Threading;
 namespace CourseWareFactory

@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
-using DrabeNex.Service.Preview.Contracts;
-using System.Management;
 using JaldeRel.Winform.Framework.Controls;
 using CourseWareFactory.Properties;
-using VisioForge.Types;
-using JaldeRel.Tools;
 using System.IO;
 using System.Diagnostics;
 

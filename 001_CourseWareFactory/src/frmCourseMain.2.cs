@@ -1,15 +1,7 @@
-using CourseWareFactory.Classes;
 using CourseWareFactory.Controls;
-using CourseWareFactory.Controls.Dialogs;
 using CourseWareFactory.Properties;
-using Drabenex.ClientUpdate;
-using Drabenex.Itsp.CoursewareService.Response.Module;
-using DrabeNex.Itsp.Comp.ProjectCommon;
-using DrabeNex.ServiceCenter.Sdk.Common.Constants;
-using DrabeNex.ServiceCenter.Sdk.Common.Data;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
@@ -17,10 +9,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
-using DrabeNex.ServiceCenter.Sdk.Classes;
-using Newtonsoft.Json;
-using Drabenex.Itsp.Common.Communicate.MessageBean;
-using DrabeNex.ServiceCenter.Sdk;
 namespace CourseWareFactory
 { 
     public partial class frmCourseMain : Form

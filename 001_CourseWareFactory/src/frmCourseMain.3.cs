@@ -1,26 +1,15 @@
 using System;
 using System.Collections.Generic;
-using System.Collections;
 using System.IO;
-using System.Net.Sockets;
-using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using System.Security;
 
-using JaldeRel.Tools.CourseWareProxy;
 using JaldeRel.Winform.Framework.Controls;
-using DrabeNex.ServiceCenter.Contracts;
 using VisioForge.Tools.MediaInfo;
 using VisioForge.Types;
-using CourseWareFactory;
-using System.Diagnostics;
-using Newtonsoft.Json;
 using CourseWareFactory.Properties;
 using CourseWareFactory.Controls;
-using JaldeRel.Tools.CourseWareProxy;
-using System.IO.Compression;
 
 namespace CourseWareFactory
 {

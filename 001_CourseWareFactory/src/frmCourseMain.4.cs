@@ -1,33 +1,18 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using VisioForge.Types;
-using CourseWareFactory.Common;
-using CourseWareFactory.Controls;// 定义了公共使用的变量  
 
 
-using DrabeNex.Framework.UI;
-using DrabeNex.Framework;
 using System.IO;
-using DrabeNex.ClientUpdate.Common;
 
-using CourseWareFactory.Model;
-using JaldeRel.Winform.Framework.Controls;
 using System.Threading;
-using DrabeNex.Framework.Win;
-using System.Diagnostics;
-using System.Runtime.InteropServices;
-
-using DrabeNex.ServiceCenter.Contracts.Service;
-using DrabeNex.ServiceCenter.Contracts;
-
-using System.Drawing.Imaging;
 
 
-using Newtonsoft.Json;
+
+
 
 namespace CourseWareFactory
 {

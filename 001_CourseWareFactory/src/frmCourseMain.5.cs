@@ -1,19 +1,14 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Net;
 using System.Text;
 using System.Configuration;
-using CourseWareFactory.Controls;
 using System.IO;
 using System.Threading;
-using System.ServiceModel;
 using System.Collections.Generic;
 using System.Diagnostics;
-using DrabeNex.ClientCommonHelpers;
 using JaldeRel.Winform.Framework.Controls;
-using CourseWareFactory.logic;
 
 namespace CourseWareFactory
 {
@@ -597,7 +592,7 @@ namespace CourseWareFactory
                     Image tempHead = Image.FromFile(opdOpen.FileName);
                     // Every imported photo is saved as head.jpg in the lesson's data folder after
                     // resizing to 320x240.
-                    Bitmap ResizedHead = DrabeNex.Framework.ImageUtil.ResizeImage(tempHead, 320, 240, true);
+                    Bitmap ResizedHead = OceanSoft.Framework.ImageUtil.ResizeImage(tempHead, 320, 240, true);
                     ResizedHead.Save(headFile, System.Drawing.Imaging.ImageFormat.Jpeg);
                     Image backImage;
                     // The saved photo is read back through a stream that is then closed, so the
@@ -989,7 +984,7 @@ namespace CourseWareFactory
                 // The open lesson is placed in Global before the modal cutting dialog is shown.
                 Global.CurrentProject = NowProject;
                 Global.CurrentPrjInfo = NowPrjInfo;
-                frmVideoCutting frmEdit = new frmVideoCutting();
+                frmVideoEdit frmEdit = new frmVideoEdit();
                 frmEdit.ShowDialog();
             
         }

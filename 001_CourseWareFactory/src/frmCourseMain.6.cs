@@ -1,24 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Xml.Linq;
 
-using DrabeNex;
-using DrabeNex.ClientUpdate.Common;
-using DrabeNex.Community.Contracts.Services;
-using DrabeNex.Community.Contracts.Services.Exception;
-using DrabeNex.Contracts.DTO;
-using DrabeNex.Framework.Extensions;
-using DrabeNex.Framework.Framework;
-using DrabeNex.Plugins.MaterialManager;
-using DrabeNex.ServiceCenter;
-using DrabeNex.ServiceCenter.Contracts.Service;
 
 using VisioForge.Types;
 
-using JaldeRel.Tools.CourseWareFactory;
-using JaldeRel.Tools.CourseWareProxy;
 using System.IO;
 using CourseWareFactory.Properties;
 
@@ -1040,7 +1026,7 @@ namespace CourseWareFactory
             }
         }
 
-        public void WaittingCuttingUpdate(frmVideoCutting cut)
+        public void WaittingCuttingUpdate(frmVideoEdit cut)
         {
             //视频播放控制完成之后，继续执行视频后续的信息刷新
             frmCutting = cut;

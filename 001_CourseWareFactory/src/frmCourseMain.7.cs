@@ -3,22 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
-using CourseWareFactory.Controls;
 using AxWMPLib;
-using WMPLib;
-using CourseWareFactory.Controls.NewOpen;
-using VisioForge.Tools.MediaInfoLib;
 using VisioForge.Types;
-using CourseWareFactory.Controls.ClassicOpen;
-using JaldeRel.Tools.CourseWareClient;
-using JaldeRel.Tools.CourseWareProxy;
-using DrabeNex.Itsp.Service.ProxyClient;
-using JaldeRel.Common.Utils;
-using CourseWareFactory.Forms;
-using ClientUpdate.Common;
-using DrabeNex.Framework.Diagnostics;
-using JaldeRel.Common.Dtos;
-using JaldeRel.Winform.Framework.Controls;
 
 namespace CourseWareFactory
 {

@@ -1,35 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Security.Cryptography;
 using System.Windows.Forms;
-using AxWMPLib;
-using CommonHotKey;
-using CourseWare.Common.Common;
-using CourseWare.Framework;
-using CourseWare.Tools.AppLog;
-using CourseWareFactory.Common;
 using CourseWareFactory.Controls;
-using CourseWareFactory.ProxyTest;
-using CourseWareFactory.Setting;
-using CourseWareFactory.TreeUI;
-using Newtonsoft.Json;
-using DrabeNex.Framework.Win;
-using DrabeNex.ServiceCenter.Contracts;
-using DrabeNex.ServiceCenter.Contracts.Service;
-using DrabeNex.Win;
-using DrabeNex.Win.ExceptionDialog;
-using DrabeNex.WinTimer;
-using VisioForge.Controls.WinForms;
-using VisioForge.Controls.WinForms.Wmp;
 using VisioForge.Types;
-using WMPLib;
-using JaldeRel.Tools.Compress;
-using YpxTool.CommonOpu;
 namespace CourseWareFactory
 {
     public partial class frmCourseMain :Form
@@ -88,7 +65,7 @@ namespace CourseWareFactory
         /// <summary>
         /// 课件音视频size改变时展示
         /// </summary>
-        frmVideoCutting frmCutting = null;
+        frmVideoEdit frmCutting = null;
         int timerplayFirstX;
         System.Windows.Forms.Timer timerplayWmpSetPbLoaction;
 

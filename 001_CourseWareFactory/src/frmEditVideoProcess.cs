@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.InteropServices;
 
 using System.Windows.Forms;
 using System.Diagnostics;
@@ -10,10 +8,8 @@ using System.Diagnostics;
 
 using VisioForge.Types;
 using VisioForge.Controls.WinForms;
-using VisioForge.Tools;
 using VisioForge.Tools.MediaInfo;
 
-using JaldeRel.Tools.CourseWareProxy;
 namespace CourseWareFactory
 {
     /// <summary>

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using JaldeRel.Winform.Framework.Controls;
-using CourseWareFactory.Properties;
-using System.ServiceModel;
-using OceanSoft.ServiceCenter.Contracts;
-using System.Xml.Serialization;
 
 namespace CourseWareFactory
 {

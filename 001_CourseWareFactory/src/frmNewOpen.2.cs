@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO;
 using OceanSoft.Framework.Win;
 using JaldeRel.Winform.Framework.Controls;
-using JaldeRel.Winform.Framework;
 
 namespace CourseWareFactory
 {

@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
-using VisioForge.Types;
-using VisioForge.Controls;
 using System.IO;
 using System.Diagnostics;
 using CourseWareFactory.Controls.NewOpen;
 using JaldeRel.Winform.Framework.Controls;
 using System.Runtime.InteropServices;
 using System.Threading;
-using System.Management;
-using CourseWareFactory.Work.AgoraRtc;
 
 namespace CourseWareFactory
 {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CourseWareFactory.Properties;
-using DrabeNex.Framework.Utility;
-using JaldeRel.Winform.Framework.Controls;
 
 namespace CourseWareFactory
 {

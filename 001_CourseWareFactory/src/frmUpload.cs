@@ -4,13 +4,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DrabeNex.Framework;
-using DrabeNex.Framework.Drawing;
-using DrabeNex.Framework.Win;
-using DrabeNex.ServiceCenter.Contracts;
+using OceanSoft.Framework;
+using OceanSoft.Framework.Win;
+using OceanSoft.ServiceCenter.Contracts;
 using JaldeRel.Tools.CourseWareProxy;
 using JaldeRel.Winform.Framework.Controls;
-using System.Drawing;
 
 namespace CourseWareFactory
 {

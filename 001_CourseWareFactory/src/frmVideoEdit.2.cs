@@ -1,13 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Drawing.Text;
 using System.IO;
-using DrabeNex.Framework;
-using DrabeNex.Framework.Win;
-using JaldeRel.Tools.CourseWareProxy;
-using JaldeRel.Framework.Controls;
 
 namespace CourseWareFactory
 {

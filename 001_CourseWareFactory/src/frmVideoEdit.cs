@@ -2,18 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 using System.Threading;
 using System.Windows.Forms;
-using System.Management;
-using System.Diagnostics;
 
-using JaldeRel.Tools.CourseWareProxy;
 using JaldeRel.Winform.Framework.Controls;
 using CourseWareFactory.Properties;
 
 using System.IO;
-using System.Xml.Serialization;
 
 namespace CourseWareFactory
 {
@@ -490,7 +485,7 @@ namespace CourseWareFactory
         /// <summary>
         /// 停止显示旋转菊花
         /// </summary>
-        private void StopShowWaitWindows()
+        public void StopShowWaitWindows()
         {
             StopWaitingFlag = true;
             if (Global.RecordingWaitThread.ThreadState == System.Threading.ThreadState.Running)
@@ -547,6 +542,7 @@ namespace CourseWareFactory
 
                 ClearLogoItems();
                 SysPersistence.frm_Main.ResetPlayPosition(false);
+                SysPersistence.frm_Main.WaittingCuttingUpdate(this);
 
                 Close();
             }

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DrabeNex.Framework.Win;
-using CourseWareFactory.Properties;
 
 
 namespace CourseWareFactory.Controls
