@@ -448,7 +448,7 @@ namespace CourseWareFactory
             // picMin
             // 
             this.picMin.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.picMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(80)))), ((int)(((byte)(140)))));
+            this.picMin.BackColor = System.Drawing.SystemColors.ControlDark;
             this.picMin.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picMin.Image = global::CourseWareFactory.Properties.Resources.ico_min1;
             this.picMin.Location = new System.Drawing.Point(1116, 2);
@@ -463,7 +463,7 @@ namespace CourseWareFactory
             // picMax
             // 
             this.picMax.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.picMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(80)))), ((int)(((byte)(140)))));
+            this.picMax.BackColor = System.Drawing.SystemColors.ControlDark;
             this.picMax.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picMax.Image = global::CourseWareFactory.Properties.Resources.ico_max1;
             this.picMax.Location = new System.Drawing.Point(1144, 2);
@@ -479,11 +479,11 @@ namespace CourseWareFactory
             // 
             this.picClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.picClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(190)))), ((int)(((byte)(60)))), ((int)(((byte)(60)))));
-            this.picClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(80)))), ((int)(((byte)(140)))));
             this.picClose.Cursor = System.Windows.Forms.Cursors.Hand;
             this.picClose.Image = global::CourseWareFactory.Properties.Resources.ico_close1;
             this.picClose.Location = new System.Drawing.Point(1172, 2);
             this.picClose.Name = "picClose";
+            this.picClose.Size = new System.Drawing.Size(24, 24);
             this.picClose.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.tlMain.SetToolTip(this.picClose, "关闭");
             this.picClose.Click += new System.EventHandler(this.picClose_Click);
@@ -502,8 +502,7 @@ namespace CourseWareFactory
             // 
             this.lblTitle.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.lblTitle.AutoSize = true;
-            this.lblTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(51)))), ((int)(((byte)(102)))));
-            this.lblTitle.ForeColor = System.Drawing.Color.White;
+            this.lblTitle.BackColor = System.Drawing.SystemColors.Control;
             this.lblTitle.Location = new System.Drawing.Point(540, 8);
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Text = "快课-课件制作";
@@ -570,7 +569,6 @@ namespace CourseWareFactory
             this.最近历史项目ToolStripMenuItem,
             this.toolStripMenuItem3,
             this.退出ToolStripMenuItem});
-            this.文件ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.文件ToolStripMenuItem.Name = "文件ToolStripMenuItem";
             this.文件ToolStripMenuItem.Text = "文件";
             // 
@@ -608,7 +606,6 @@ namespace CourseWareFactory
             this.项目预览ToolStripMenuItem,
             this.toolStripMenuItem5,
             this.上传至云平台ToolStripMenuItem});
-            this.视图ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.视图ToolStripMenuItem.Name = "视图ToolStripMenuItem";
             this.视图ToolStripMenuItem.Text = "视图";
             // 
@@ -652,7 +649,6 @@ namespace CourseWareFactory
             this.技术支持ToolStripMenuItem,
             this.toolStripMenuItem7,
             this.关于云平台课件录制工具ToolStripMenuItem});
-            this.帮助ToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
             this.帮助ToolStripMenuItem.Text = "帮助";
             // 
@@ -662,10 +658,10 @@ namespace CourseWareFactory
             this.文件ToolStripMenuItem,
             this.视图ToolStripMenuItem,
             this.帮助ToolStripMenuItem});
-            this.msMain.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(51)))), ((int)(((byte)(102)))));
             this.msMain.Location = new System.Drawing.Point(0, 0);
             this.msMain.Name = "msMain";
             this.msMain.Padding = new System.Windows.Forms.Padding(6, 4, 0, 4);
+            this.msMain.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.msMain.Size = new System.Drawing.Size(1200, 28);
             this.msMain.DoubleClick += new System.EventHandler(this.msMain_DoubleClick);
             this.msMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.msMain_MouseDown);
@@ -1668,7 +1664,7 @@ namespace CourseWareFactory
             this.panel9.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel9.Location = new System.Drawing.Point(0, 0);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(880, 578);
+            this.panel9.Size = new System.Drawing.Size(880, 572);
             // 
             // label30
             // 
@@ -1775,7 +1771,7 @@ namespace CourseWareFactory
             this.pnlTimePot.Controls.Add(this.btnCancel);
             this.pnlTimePot.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
             this.pnlTimePot.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnlTimePot.Location = new System.Drawing.Point(0, 508);
+            this.pnlTimePot.Location = new System.Drawing.Point(0, 502);
             this.pnlTimePot.Name = "pnlTimePot";
             this.pnlTimePot.Size = new System.Drawing.Size(880, 70);
             this.pnlTimePot.Visible = false;
@@ -1788,7 +1784,7 @@ namespace CourseWareFactory
             this.pnlRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlRight.Location = new System.Drawing.Point(0, 0);
             this.pnlRight.Name = "pnlRight";
-            this.pnlRight.Size = new System.Drawing.Size(880, 578);
+            this.pnlRight.Size = new System.Drawing.Size(880, 572);
             // 
             // label1
             // 
@@ -1921,7 +1917,7 @@ namespace CourseWareFactory
             this.panel6.Dock = System.Windows.Forms.DockStyle.Right;
             this.panel6.Location = new System.Drawing.Point(830, 0);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(50, 40);
+            this.panel6.Size = new System.Drawing.Size(50, 46);
             // 
             // panelTimeLine
             // 
@@ -1930,7 +1926,7 @@ namespace CourseWareFactory
             this.panelTimeLine.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelTimeLine.Location = new System.Drawing.Point(0, 30);
             this.panelTimeLine.Name = "panelTimeLine";
-            this.panelTimeLine.Size = new System.Drawing.Size(880, 40);
+            this.panelTimeLine.Size = new System.Drawing.Size(880, 46);
             this.panelTimeLine.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panelTimeLine_MouseClick);
             this.panelTimeLine.MouseEnter += new System.EventHandler(this.panelTimeLine_MouseEnter);
             this.panelTimeLine.MouseLeave += new System.EventHandler(this.panelTimeLine_MouseLeave);
@@ -1941,9 +1937,9 @@ namespace CourseWareFactory
             this.panelRightBottom.Controls.Add(this.panelTimeLine);
             this.panelRightBottom.Controls.Add(this.panel7);
             this.panelRightBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelRightBottom.Location = new System.Drawing.Point(0, 578);
+            this.panelRightBottom.Location = new System.Drawing.Point(0, 572);
             this.panelRightBottom.Name = "panelRightBottom";
-            this.panelRightBottom.Size = new System.Drawing.Size(880, 70);
+            this.panelRightBottom.Size = new System.Drawing.Size(880, 76);
             // 
             // pnlPreview
             // 

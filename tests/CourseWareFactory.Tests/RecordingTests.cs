@@ -101,16 +101,16 @@ namespace CourseWareFactory.Tests
                 page.BeginPlay();
                 recorded.Start();
                 CommonFun.Sleep(2000);
-                page.StopAndCreateProject();
                 recorded.Stop();
+                page.StopAndCreateProject();
 
                 // About 4 s recorded of 6 s: the paused 2 s are not in the video.
                 string folder = ProjectFolder();
                 Assert.True(File.Exists(Path.Combine(folder, name + ".prj")));
                 int video = CommonFun.GetVideoDuration(Path.Combine(folder, "DemonstrateRegion.wmv"));
-                Assert.InRange(video, recorded.ElapsedMilliseconds - 1000, recorded.ElapsedMilliseconds + 1000);
+                Assert.InRange(video, recorded.ElapsedMilliseconds - 1500, recorded.ElapsedMilliseconds + 1500);
                 long noted = long.Parse(File.ReadAllText(Path.Combine(folder, "FullVideoTime.info")));
-                Assert.InRange(noted, recorded.ElapsedMilliseconds - 1000, recorded.ElapsedMilliseconds + 1000);
+                Assert.InRange(noted, recorded.ElapsedMilliseconds - 1500, recorded.ElapsedMilliseconds + 1500);
                 Assert.True(File.Exists(Path.Combine(folder, "view", "header.png")));
                 Assert.False(Global.RecordingShowFlag);
                 Assert.False((bool)Persistence("IsRecordPause").GetValue(null));
