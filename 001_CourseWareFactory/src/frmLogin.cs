@@ -124,8 +124,9 @@ namespace CourseWareFactory
             Global.RecordingWaitThread.Start();
 
             SysPersistence.frm_Main = new frmCourseMain();
-            SysPersistence.frm_Main.InitForm();
+            //先显示主窗口，InitForm中的btnNew.PerformClick才会打开开始对话框
             SysPersistence.frm_Main.Show();
+            SysPersistence.frm_Main.InitForm();
             this.DialogResult = DialogResult.OK;
         }
 
