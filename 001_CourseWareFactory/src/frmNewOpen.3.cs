@@ -2881,7 +2881,9 @@ namespace CourseWareFactory
             this.DoubleBuffered = true;
             this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmNewOpen";
-            this.ShowInTaskbar = false;
+            // Load shows the taskbar button; setting it here already keeps Load from re-creating
+            // the window, which on Mono leaves the first one on screen.
+            this.ShowInTaskbar = true;
             this.Text = "快课-视频采集";
             this.Load += new EventHandler(this.frmNewOpen_Load);
             this.Shown += new EventHandler(this.frmNewOpen_Shown);
