@@ -11,10 +11,12 @@ namespace CourseWareFactory
         [STAThread]
         static void Main()
         {
-            // The list includes this process too, so more than one entry means another copy is
-            // already running.
-            System.Diagnostics.Process[] prcs = System.Diagnostics.Process.GetProcessesByName("CourseWareFactory");
-            if (prcs.Length > 1)
+            // Mono names this process after the program but every other program it runs after the
+            // runtime (mono-sgen), so another copy is a runtime process whose memory map
+            // (/proc/<id>/maps) holds this program's file.
+            System.Diagnostics.Process[] prcs = Array.FindAll(System.Diagnostics.Process.GetProcessesByName(System.IO.Path.GetFileNameWithoutExtension(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName)),
+                p => System.IO.File.ReadAllText("/proc/" + p.Id + "/maps").Contains(typeof(Program).Assembly.Location));
+            if (prcs.Length > 0)
             {
                 // No message loop has started yet, so returning from Main is what actually ends
                 // this instance.
