@@ -30,14 +30,14 @@ namespace CourseWareFactory.Tests
             try
             {
                 // Main runs the whole program: the timer closes the update log and the login (which,
-                // as a re-login, does not end the process) and then ends the empty message loop.
+                // as a re-login, does not end the process) and then ends the message loop that Main runs next.
                 Thread main = new Thread(() =>
                 {
                     bool loginSeen = false;
                     System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
                     timer.Tick += delegate
                     {
-                        if (loginSeen && Application.OpenForms.Count == 0)
+                        if (loginSeen)
                         {
                             timer.Stop();
                             Application.ExitThread();
