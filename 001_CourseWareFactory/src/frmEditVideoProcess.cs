@@ -14,8 +14,8 @@ namespace CourseWareFactory
 {
     /// <summary>
     /// This dialog cuts the marked segments out of the demonstration video with asfbin on a
-    /// background thread, then joins the kept pieces. It also holds a VideoEdit-based pipeline that
-    /// reports progress through its own events.
+    /// background thread and joins the kept pieces; then a VideoEdit-based pipeline (StartEditVideo)
+    /// burns in the watermarks and reports progress through its own events.
     /// </summary>
     public class frmEditVideoProcess : CourseWareFactory.frmBase
     {
@@ -448,7 +448,7 @@ namespace CourseWareFactory
             Global.WriteLog("veEdit.Output_Filename = " + desFile);
             veEdit.Output_Filename = desFile;
 
-            if (Global.ClipItemList.Count > 0)
+            if (Global.ClipItemList.Count > 0 && !isShowVideo)//演示区视频已由asfbin剪辑
             {
                 Global.WriteLog("DealVideoForClipItemList(" + srcFile + ")");
                 DealVideoForClipItemList(srcFile);
@@ -603,8 +603,8 @@ namespace CourseWareFactory
 
         /// <summary>
         /// srcFileName tells which pass just ended. After the video-region pass, the
-        /// demonstration-region pass starts. After the demonstration-region pass, the button turns
-        /// into the finish button.
+        /// demonstration-region pass starts. After the demonstration-region pass, the next tick
+        /// shows 100 and the dialog closes.
         /// </summary>
         private void veEdit_OnStop(object sender, EventArgs e)
         {
@@ -629,7 +629,7 @@ namespace CourseWareFactory
             }
            else if (System.IO.Path.GetFileName(this.srcFileName) == "FullDemonstrateRegion.wmv")
             {
-                this.btnCancel.Text = "完成并返回";
+                process = 100;
             }
         }
 
@@ -662,15 +662,16 @@ namespace CourseWareFactory
             // comes before any cutting.
             process =20;
             ChangeProcess(process, "正在执行剪辑操作，请稍后" + sp);
-            // The worker writes 40, 60, 80 and 100 into `process` and never touches a control. The
-            // next tick shows each value, and 100 sets off the automatic close in
+            // The worker writes 40, 60 and 80 into `process` and never touches a control; the next
+            // tick shows each value. It then hands over to StartEditVideo on the UI thread, whose
+            // last OnStop writes 100, and that sets off the automatic close in
             // ChangeProcess(int, string).
             System.Threading.Thread thr = new System.Threading.Thread(() =>
             {
 
                 
-                string srcFile = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\FullDemonstrateRegion.wmv";
-                string desFile = srcFile.Substring(0, srcFile.Length - 4) + "1.wmv";
+                string srcFile = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\DemonstrateRegion.wmv";
+                string desFile = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\FullDemonstrateRegion.wmv";
                 // SortedList.Add throws ArgumentException if two clip items share a BeginTime.
                 // Sorting by BeginTime makes the gap logic below walk the cuts in time order.
                 SortedList<int, ClipItem> sl = new SortedList<int, ClipItem>();
@@ -723,10 +724,9 @@ namespace CourseWareFactory
                     return;
                 }
                 //尾部
-                cl = sl.Values[sl.Count - 1];
-                // Keeps the tail from the end of the last cut to EditCurrentVideoDuration. This
-                // assumes ClipItemList holds at least one item, because the line above indexes the
-                // last entry.
+                cl = sl.Count > 0 ? sl.Values[sl.Count - 1] : new ClipItem();
+                // Keeps the tail from the end of the last cut to EditCurrentVideoDuration. With no
+                // cut (watermarks only) the tail is the whole video.
                 if (cl.Segment.EndTime < Global.EditCurrentVideoDuration)
                 {
                     string outFileName = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\" + Guid.NewGuid().ToString() + ".wmv";
@@ -746,7 +746,8 @@ namespace CourseWareFactory
                 // The pieces are deleted only after the join has written desFile. The list is then
                 // cleared, so the cleanup on close finds nothing left to delete.
                 DeleteDurFile(outFiles);
-                process =100;
+                //加水印（头部视频的剪辑）
+                this.BeginInvoke(new Action(StartEditVideo));
             });
             thr.Start();
         }

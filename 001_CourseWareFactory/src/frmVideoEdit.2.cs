@@ -195,7 +195,7 @@ namespace CourseWareFactory
                     item.FullVideoFlag = frmEditLogoItem.FullVideoFlag;
                     item.LogoColor = frmEditLogoItem.LogoColor;
                     item.LogoFont = frmEditLogoItem.LogoFont;
-                    item.Text = lblLogo.Text;
+                    item.Text = frmEditLogoItem.LogoText;
                     item.Transparency = frmEditLogoItem.Transparency;
 
                     #region 添加到头部视频
@@ -614,7 +614,7 @@ namespace CourseWareFactory
             // video, but only for the four project types that have one.
             string srcFile = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\DemonstrateRegion_First.wmv";
             string desFile = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\DemonstrateRegion.wmv";
-            string CurrentVideo = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\DemonstrateRegion1.wmv";
+            string CurrentVideo = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\FullDemonstrateRegion1.wmv";
             string Video_srcFile = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\DemonstrateRegion_Last.wmv";
             if (Global.CurrentProject.PrjType == PROJECTYPE.PPT_Three || Global.CurrentProject.PrjType == PROJECTYPE.Screen_Three || Global.CurrentProject.PrjType == PROJECTYPE.PPT_Two_Header_Show || Global.CurrentProject.PrjType == PROJECTYPE.Screen_Two_Header_Show)
            {
