@@ -203,9 +203,9 @@ namespace CourseWareFactory
             // returned.
             if (File.Exists(this.picFileName))
             {
-                // Image.FromFile throws if the file is not a readable image, and it keeps the file
-                // locked until the image is disposed.
-                pic.Image = Image.FromFile(this.picFileName);
+                // This throws if the file is not a readable image. The file is read through a stream
+                // (which takes the project's '\' paths on Mono) and is not kept locked.
+                pic.Image = CommonFun.GetImageFromFile(this.picFileName);
                 
             }
             pic.Tag = this;

@@ -1072,14 +1072,8 @@ namespace CourseWareFactory
                 frmCutting.StopShowWaitWindows();
                 frmCutting = null;
             }
-            // The two clips beside the project file are deleted on every start that reaches here.
-            // Global.CurrentPrjInfo must be set at this point.
-            var strDemonstrateRegion_First = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + @"\DemonstrateRegion_First.wmv";
-            var strDemonstrateRegion_Last = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + @"\DemonstrateRegion_Last.wmv";
-            if (File.Exists(strDemonstrateRegion_First))
-                File.Delete(strDemonstrateRegion_First);
-            if (File.Exists(strDemonstrateRegion_Last))
-                File.Delete(strDemonstrateRegion_Last);
+            // DemonstrateRegion_First.wmv and _Last.wmv stay: the video editor's two restore
+            // buttons read them.
         }
 
         /// <summary>
