@@ -792,8 +792,8 @@ namespace CourseWareFactory
         /// </summary>
         private void Prev()
         {
-            // The position moves by HT_LEFT in the units of Position_Get_Time.
-            wmpShow.Position_Set_Time(wmpShow.Position_Get_Time() - HT_LEFT);
+            // The position moves by HT_LEFT seconds.
+            wmpShow.Position_Set_Time(wmpShow.Position_Get_Time() - HT_LEFT * 1000);
         }
 
         /// <summary>
@@ -801,7 +801,7 @@ namespace CourseWareFactory
         /// </summary>
         private void Next()
         {
-            wmpShow.Position_Set_Time(wmpShow.Position_Get_Time() + HT_LEFT);
+            wmpShow.Position_Set_Time(wmpShow.Position_Get_Time() + HT_LEFT * 1000);
         }
 
         private void Play(int pos)

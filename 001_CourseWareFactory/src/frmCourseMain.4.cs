@@ -1072,9 +1072,9 @@ namespace CourseWareFactory
                 // The position text is split at ':'. Text longer than five characters is read as
                 // hour, minute and second. Shorter text is read as minute and second, with hour
                 // set to 00.
-                if ((wmpShow.Position_Get_Time().ToString()).Length > 5)
+                if (CommonFun.getFullTime(wmpShow.Position_Get_Time()).Length > 5)
                 {
-                    string rbShowValueShow = (wmpShow.Position_Get_Time()).ToString();
+                    string rbShowValueShow = CommonFun.getFullTime(wmpShow.Position_Get_Time());
 
                     string txtPlayHour1 =
                             rbShowValueShow.Substring(0, rbShowValueShow.IndexOf(":"));
@@ -1091,7 +1091,7 @@ namespace CourseWareFactory
                 }
                 else
                 {
-                    string rbShowValueShow = (wmpShow.Position_Get_Time()).ToString();
+                    string rbShowValueShow = CommonFun.getFullTime(wmpShow.Position_Get_Time());
 
                     if (string.IsNullOrEmpty(rbShowValueShow))
                     {
@@ -1138,9 +1138,9 @@ namespace CourseWareFactory
         {
             // This uses the same split as wmpShow_PositionChange to keep the hour, minute and
             // second boxes in step with the player.
-            string rbShowValueShow = (wmpShow.Position_Get_Time()).ToString();
+            string rbShowValueShow = CommonFun.getFullTime(wmpShow.Position_Get_Time());
 
-            if ((wmpShow.Position_Get_Time().ToString()).Length > 5)
+            if (CommonFun.getFullTime(wmpShow.Position_Get_Time()).Length > 5)
             {
 
                 string txtPlayHour1 =
@@ -1309,10 +1309,10 @@ namespace CourseWareFactory
                             return;
                         }
 
-                        // For example, 1:02:05 gives 3725. The value must not exceed
-                        // Position_Get_Time(), or the entry is rejected.
-                        int totalSecond = hour * 60 * 60 + minute * 60 + second;
-                        if (totalSecond > wmpShow.Position_Get_Time())
+                        // For example, 1:02:05 gives 3725000 ms. The value must not exceed
+                        // Duration_Time(), or the entry is rejected.
+                        int totalSecond = (hour * 60 * 60 + minute * 60 + second) * 1000;
+                        if (totalSecond > wmpShow.Duration_Time())
                         {
                             MessageDialog.ShowMessageInfo("输入的时间点必须小于或等于视频的时长");
 

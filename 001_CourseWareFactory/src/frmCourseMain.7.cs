@@ -362,7 +362,7 @@ namespace CourseWareFactory
                     #region 章节时间修改
                     int Result = 0;
                     if (Int32.TryParse(txtHour.Text + txtMinute.Text + txtSeconds.Text + txtMillionSeconds.Text, out Result))
-                        if (int.Parse(txtHour.Text + txtMinute.Text + txtSeconds.Text + txtMillionSeconds.Text) <= int.Parse(wmpShow.Duration_Time().ToString()))
+                        if ((Result = int.Parse(txtHour.Text) * 3600000 + int.Parse(txtMinute.Text) * 60000 + int.Parse(txtSeconds.Text) * 1000 + int.Parse(txtMillionSeconds.Text)) <= wmpShow.Duration_Time())
                         {
                             (trvDir.SelectedNode.Tag as ControlTag).label.Text = txtHour.Text + ":" + txtMinute.Text + ":" + txtSeconds.Text + ";" + txtMillionSeconds.Text;
                             (trvDir.SelectedNode.Tag as ControlTag).item.time = int.Parse(txtHour.Text) * 3600000 + int.Parse(txtMinute.Text) * 60000 + int.Parse(txtSeconds.Text) * 1000 + int.Parse(txtMillionSeconds.Text);
@@ -370,7 +370,7 @@ namespace CourseWareFactory
                             double everyXtime = double.Parse(wmpShow.Duration_Time().ToString());
                             int pointx = int.Parse(Math.Round(itemTime / everyXtime * GlobalTimeLineWidth).ToString());
                             currentPictureBox.Location = new Point(pointx, 0);
-                            string tag = getTime(int.Parse(txtHour.Text + txtMinute.Text + txtSeconds.Text + txtMillionSeconds.Text));
+                            string tag = getTime(Result);
                             if (ttTip == null)
                             {
                                 ttTip = new ToolTip();

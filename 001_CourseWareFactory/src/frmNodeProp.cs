@@ -73,7 +73,9 @@ namespace CourseWareFactory
         {
             bool flag = false;
             frm_NodeProp = new frmNodeProp();
+            frm_Main = frm as frmCourseMain;
             frm_NodeProp.TimePot = timePot;
+            frm_NodeProp.CurrentTimeString = timePot + ";000";
             frm_NodeProp.Location = new Point(left, top);
 
             CommonFun.SetWindowPos(frm_NodeProp.Handle, 0, left, top, frm_NodeProp.Width, frm_NodeProp.Height, 0);
@@ -137,7 +139,7 @@ namespace CourseWareFactory
                         return;
                     }
                   
-                    timeString = getTime(int.Parse(txtHour.Text + txtMinute.Text + txtSeconds.Text + txtMillionSeconds.Text));
+                    timeString = getTime(Currentvalue / 1000);
                     // Currentvalue is truncated to whole milliseconds before being formatted back.
                     this.CurrentTimeString = TranTimeFormat(Convert.ToInt32(Currentvalue));
                     this.NodeName = txtOutlineName.Text;
