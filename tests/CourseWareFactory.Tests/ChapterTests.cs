@@ -25,7 +25,20 @@ namespace CourseWareFactory.Tests
         public ChapterTests()
         {
             Directory.CreateDirectory(dir);
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "lorvanix", "课件录制工具"));
+            string data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "lorvanix", "课件录制工具");
+            Directory.CreateDirectory(data);
+            // The first-use cues (about 20 s of animation) are counted as already shown.
+            File.WriteAllText(Path.Combine(data, "cueCountTitle.info"), "6");
+            File.WriteAllText(Path.Combine(data, "cueLoadCount.info"), "6");
+            // A cue timer left by an earlier test's main window fires once on a disposed form.
+            System.Threading.Thread.Sleep(200);
+            try
+            {
+                Application.DoEvents();
+            }
+            catch (ObjectDisposedException)
+            {
+            }
             Process ff = Process.Start(new ProcessStartInfo("ffmpeg", "-v error -y -f lavfi -i testsrc=size=160x120:rate=10 -t 20 -c:v wmv2 \"" + Path.Combine(dir, "DemonstrateRegion.wmv") + "\"") { UseShellExecute = false });
             ff.WaitForExit();
             // Opening a project reads template.xml beside the program.
@@ -53,12 +66,8 @@ namespace CourseWareFactory.Tests
         void Call(string handler, params object[] args)
         {
             typeof(frmCourseMain).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-            // Lets the click guard (CheckClickTimer) run out between clicks.
-            for (int i = 0; i < 40; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
+            // The click guard (CheckClickTimer) runs out between clicks.
+            typeof(frmCourseMain).GetMethod("CheckClickTimer_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, EventArgs.Empty });
         }
 
         T Find<T>(string name) where T : Control
