@@ -2881,7 +2881,9 @@ namespace CourseWareFactory
             this.DoubleBuffered = true;
             this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmNewOpen";
-            this.ShowInTaskbar = false;
+            // Already true before Load sets it: on Mono a change after the handle exists recreates the
+            // window and leaves the first one on screen after Close.
+            this.ShowInTaskbar = true;
             this.Text = "快课-视频采集";
             this.Load += new EventHandler(this.frmNewOpen_Load);
             this.Shown += new EventHandler(this.frmNewOpen_Shown);
