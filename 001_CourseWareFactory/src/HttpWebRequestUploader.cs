@@ -223,9 +223,9 @@ namespace CourseWareFactory
                 }
 
             }
-            catch
+            catch (Exception e)
             {
-                StartUpload(configKey, file, context);
+                DealException(e);
             }
 
             return result;

@@ -250,6 +250,7 @@ namespace CourseWareFactory
                 int times = 0;//统计上传次数，如果大于1则firstChunk为false
                 HttpWebRequestUploader hw = new HttpWebRequestUploader();
                 hw.CnuFolderName = "RecordingCourse\\" + courseNO + "_" + context.UserID;
+                hw.FolderRelativePath = file.DefinedFolderName.Substring(courseNO.Length).TrimStart('/');
                 try
                 {
                     //只上传上次上传后修改过的文件
@@ -367,7 +368,7 @@ namespace CourseWareFactory
                     string fileRelativePath = fileInfo.Name;
                     string folderPath = System.IO.Path.GetDirectoryName(fileItem);
                     // Only the last folder name is kept. For example, D:\c\view\a.js gives "view".
-                    int lastBitPos = folderPath.LastIndexOf("\\");
+                    int lastBitPos = folderPath.LastIndexOf(Path.DirectorySeparatorChar);
                     if (lastBitPos > -1)
                     {
                         folderPath = folderPath.Substring(lastBitPos + 1);
@@ -502,7 +503,7 @@ namespace CourseWareFactory
                     file.FilePath = fileItem;
                     file.FileName = System.IO.Path.GetFileName(fileItem);
                     var folderPath = System.IO.Path.GetDirectoryName(fileItem);
-                    int lastBitPos = folderPath.LastIndexOf("\\");
+                    int lastBitPos = folderPath.LastIndexOf(Path.DirectorySeparatorChar);
                     if (lastBitPos > -1)
                     {
                         folderPath = folderPath.Substring(lastBitPos + 1);

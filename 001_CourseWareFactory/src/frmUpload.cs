@@ -550,7 +550,6 @@ namespace CourseWareFactory
                                     }
                                     txtUploadLog.Text += "正在更新课程信息...\r\n";
                                     string resultMsg = proxy.PublishRecordingCourseProfile(recordingCourse, context);
-                                    proxy.CloseProxy();
                                     //返回值(如"0|课件已经开始更新,请耐心等待...")由各段组成,每段中间用"|"分开,
                                     //第一段为状态(1为成功,0为失败,5为成功且服务器端有修改过课件编号),第二段为返回的提示信息
                                     if (!string.IsNullOrEmpty(resultMsg) && resultMsg.IndexOf("|") > -1)
@@ -628,6 +627,7 @@ namespace CourseWareFactory
                                             }
                                         }
                                     }
+                                    proxy.CloseProxy(true);
                                     //上传课件文件
                                     if (courseInfoIsUpdateSuccess)
                                     {
@@ -664,7 +664,6 @@ namespace CourseWareFactory
                                         //订阅全部上传成功的事件
                                         Upload.UploadIsAllFinished += delegate(object sender_u, EventArgs e_u)
                                         {
-                                            UploadAndCommitCheck_Action();
                                             if (IsCommitAndChecked)
                                             {
                                                 txtUploadLog.Text += "课件文件已全部上传完毕并提交审核!\r\n";
@@ -673,6 +672,7 @@ namespace CourseWareFactory
                                             {
                                                 txtUploadLog.Text += "课件文件已全部上传完毕!\r\n";
                                             }
+                                            UploadAndCommitCheck_Action();
                                             txtUploadLog.Text += "\r\n";
                                             btnUpload.Text = "重新上传";
                                             lblUploadProcess.Visible = false;
