@@ -1275,6 +1275,11 @@ namespace CourseWareFactory
             NowProject.HasSetCustomDuration = newProjectInfo.HasSetCustomDuration;
             NowProject.ProjectDesc = newProjectInfo.ProjectDesc;
             NowProject.ProjectName = newProjectInfo.ProjectName;
+            NowProject.Teacher = newProjectInfo.Teacher;
+            NowProject.TeacherIntroduce = newProjectInfo.TeacherIntroduce;
+            NowProject.Goal = newProjectInfo.Goal;
+            NowProject.Meaning = newProjectInfo.Meaning;
+            NowProject.LearningPerson = newProjectInfo.LearningPerson;
             NowProject.UpdateTime = DateTime.Now;
             Global.SaveAppConfig();
 

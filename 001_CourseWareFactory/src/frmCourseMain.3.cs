@@ -98,10 +98,10 @@ namespace CourseWareFactory
                 if (!Check_CourseInfo()) return;
                 if (NowProject.Duration == 0)
                 {
-                    // The player duration is divided by 60 and rounded up. For example, 125 gives
-                    // 2.08, which becomes 3, and 0 stays 0. This only fills a duration that is
+                    // The player's milliseconds are divided by 60000 (minutes) and rounded up. For example,
+                    // 125000 gives 2.08, which becomes 3, and 0 stays 0. This only fills a duration that is
                     // still 0.
-                    NowProject.Duration = int.Parse(Math.Ceiling(Convert.ToDouble(wmpShow.Duration_Time()) / 60).ToString());//获取课件播放时长
+                    NowProject.Duration = int.Parse(Math.Ceiling(Convert.ToDouble(wmpShow.Duration_Time()) / 60000).ToString());//获取课件播放时长
                 }
                 // The project is saved before SaveHeadPic. SaveHeadPic copies the project's
                 // data\head.jpg into the app-wide data folder, and CopyHeadPic later uses that
@@ -756,6 +756,8 @@ namespace CourseWareFactory
                 eItem.lbl = null;
                 TestingList.Add(eItem);
             }
+            RefreshLearing_UI(LearningList, pnlLearning);
+            RefreshTesting_UI(TestingList, pnlTesting);
 
             //加载头像
             string imgfilename = Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\data\\head.jpg";
@@ -884,9 +886,9 @@ namespace CourseWareFactory
                 {
                     if (NowProject.Duration == 0)
                     {
-                        // Integer division rounds down here. For example, 125 gives 2, and
-                        // anything under 60 gives 0, which is then raised to the minimum of 1.
-                        int intDuration = wmpShow.Duration_Time() / 60;
+                        // Integer division of the milliseconds rounds down to minutes. For example, 125000 gives 2, and
+                        // anything under 60000 gives 0, which is then raised to the minimum of 1.
+                        int intDuration = wmpShow.Duration_Time() / 60000;
                         if (intDuration == 0)
                             intDuration = 1;
                         NowProject.Duration = intDuration;
@@ -1059,7 +1061,7 @@ namespace CourseWareFactory
                     {
                         if (NowProject.Duration == 0)
                         {
-                            int intDuration = wmpShow.Duration_Time() / 60;
+                            int intDuration = wmpShow.Duration_Time() / 60000;
                             if (intDuration == 0)
                                 intDuration = 1;
                             NowProject.Duration = intDuration;

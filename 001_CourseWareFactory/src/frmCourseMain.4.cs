@@ -80,6 +80,7 @@ namespace CourseWareFactory
             controlTagList.Clear();
             show_Project_UI(true);
             Project prj = Project.UnSerialize(prjInfo.FullFileName);
+            if (prj == null) return;
 
 
             // The history entry keyed by this AccessTime is removed before Add_ProjectInfo adds it
@@ -104,8 +105,6 @@ namespace CourseWareFactory
             }
 
             NowModel = GetTemplate(ref NowProject);
-
-            if (prj == null) return;
 
             CopyHeadPic(NowPrjInfo);
 
@@ -153,9 +152,9 @@ namespace CourseWareFactory
                 // skip this block.
                 if (prj.Duration == 0)
                 {
-                    // Integer division by 60 turns 150 into 2, and anything under 60 into 0, which
+                    // Integer division of the milliseconds by 60000 turns 150000 into 2, and anything under 60000 into 0, which
                     // is then raised to 1. A stored Duration is therefore never 0 after this runs.
-                    int len = wmpShow.Duration_Time() / 60;
+                    int len = wmpShow.Duration_Time() / 60000;
                     if (len == 0) len = 1;
                     prj.Duration = len;
                     txtDuration.Text = len.ToString();

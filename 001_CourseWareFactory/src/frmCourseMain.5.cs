@@ -684,6 +684,7 @@ namespace CourseWareFactory
             // Only the list entry is removed. The copy in the data folder stays on disk.
             LearningList.Remove(entity);
             ChangedFlag = true;
+            RefreshLearing_UI(LearningList, pnlLearning);
         }
         //删除测试
         private void btnDeleteTesting_Click(object sender, EventArgs e)
@@ -700,6 +701,7 @@ namespace CourseWareFactory
             }
             TestingList.Remove(entity);
             ChangedFlag = true;
+            RefreshTesting_UI(TestingList, pnlTesting);
         }
         //刷新学习资料列表
         private void RefreshLearing_UI(List<EntityItem> learningList,Panel pnl)
@@ -843,6 +845,7 @@ namespace CourseWareFactory
                     entity.btn = null;
                     LearningList.Add(entity);
                     ChangedFlag = true;
+                    RefreshLearing_UI(LearningList, pnlLearning);
                 }
             }
         }
@@ -862,6 +865,7 @@ namespace CourseWareFactory
                 entity.item = frmT.DataObj;
                 TestingList.Add(entity);
                 ChangedFlag = true;
+                RefreshTesting_UI(TestingList, pnlTesting);
             }
         }
         //添加测试按钮事件

@@ -158,8 +158,12 @@ namespace CourseWareFactory
         /// </summary>
         public void EditCourseInfo()
         {
-            // Refreshes the title label from NowProject after the course name is edited.
+            // Refreshes the title label and the fields Check_CourseInfo reads from NowProject after the course info is edited.
             lblCourseName.Text = NowProject.ProjectName;
+            txtPrjName.Text = NowProject.ProjectName;
+            txtPrjCode.Text = NowProject.ProjectCode;
+            txtDuration.Text = NowProject.Duration.ToString();
+            txtDesc.Text = NowProject.ProjectDesc;
         }
 
         /// <summary>
@@ -615,11 +619,11 @@ namespace CourseWareFactory
                 formUcContainer.Close();
             }
 
-            // Fills Duration only when it is 0, so a value already set is kept. It is divided by
-            // 60 and rounded up. Example: 601 becomes 11.
+            // Fills Duration only when it is 0, so a value already set is kept. The milliseconds are divided by
+            // 60000 (minutes) and rounded up. Example: 601000 becomes 11.
             if (NowProject.Duration == 0)
             {
-                NowProject.Duration = int.Parse(Math.Ceiling(Convert.ToDouble(wmpShow.Duration_Time()) / 60).ToString());
+                NowProject.Duration = int.Parse(Math.Ceiling(Convert.ToDouble(wmpShow.Duration_Time()) / 60000).ToString());
             }
 
             UcCourseInfoEdit ucCourseInfo = new UcCourseInfoEdit(this);

@@ -167,6 +167,12 @@ namespace CourseWareFactory
             this.panel5 = new System.Windows.Forms.Panel();
             this.tabInfo = new System.Windows.Forms.TabPage();
             this.tabList = new System.Windows.Forms.TabControl();
+            this.tabLearning = new System.Windows.Forms.TabPage();
+            this.btnAddLearningData = new JaldeRel.Winform.Framework.Controls.ExtButton();
+            this.pnlLearning = new System.Windows.Forms.Panel();
+            this.tabTesting = new System.Windows.Forms.TabPage();
+            this.btnAddTesting = new JaldeRel.Winform.Framework.Controls.ExtButton();
+            this.pnlTesting = new System.Windows.Forms.Panel();
             this.panelLeftBottom = new System.Windows.Forms.Panel();
             this.picLeft1 = new System.Windows.Forms.PictureBox();
             this.pnlLeft = new System.Windows.Forms.Panel();
@@ -1602,10 +1608,63 @@ namespace CourseWareFactory
             this.tabInfo.Text = "课程信息";
             this.tabInfo.UseVisualStyleBackColor = true;
             // 
+            // btnAddLearningData
+            // 
+            this.btnAddLearningData.Location = new System.Drawing.Point(201, 4);
+            this.btnAddLearningData.Name = "btnAddLearningData";
+            this.btnAddLearningData.Size = new System.Drawing.Size(100, 26);
+            this.btnAddLearningData.Text = "添加学习资料";
+            this.btnAddLearningData.UseVisualStyleBackColor = true;
+            this.btnAddLearningData.Click += new System.EventHandler(this.btnAddLearningData_Click);
+            // 
+            // pnlLearning
+            // 
+            this.pnlLearning.AutoScroll = true;
+            this.pnlLearning.Location = new System.Drawing.Point(10, 36);
+            this.pnlLearning.Name = "pnlLearning";
+            this.pnlLearning.Size = new System.Drawing.Size(295, 290);
+            // 
+            // tabLearning
+            // 
+            this.tabLearning.Controls.Add(this.btnAddLearningData);
+            this.tabLearning.Controls.Add(this.pnlLearning);
+            this.tabLearning.Location = new System.Drawing.Point(4, 22);
+            this.tabLearning.Name = "tabLearning";
+            this.tabLearning.Size = new System.Drawing.Size(311, 334);
+            this.tabLearning.Text = "学习资料";
+            this.tabLearning.UseVisualStyleBackColor = true;
+            // 
+            // btnAddTesting
+            // 
+            this.btnAddTesting.Location = new System.Drawing.Point(201, 4);
+            this.btnAddTesting.Name = "btnAddTesting";
+            this.btnAddTesting.Size = new System.Drawing.Size(100, 26);
+            this.btnAddTesting.Text = "添加测评";
+            this.btnAddTesting.UseVisualStyleBackColor = true;
+            this.btnAddTesting.Click += new System.EventHandler(this.btnAddTesting_Click);
+            // 
+            // pnlTesting
+            // 
+            this.pnlTesting.Location = new System.Drawing.Point(10, 36);
+            this.pnlTesting.Name = "pnlTesting";
+            this.pnlTesting.Size = new System.Drawing.Size(295, 290);
+            // 
+            // tabTesting
+            // 
+            this.tabTesting.Controls.Add(this.btnAddTesting);
+            this.tabTesting.Controls.Add(this.pnlTesting);
+            this.tabTesting.Location = new System.Drawing.Point(4, 22);
+            this.tabTesting.Name = "tabTesting";
+            this.tabTesting.Size = new System.Drawing.Size(311, 334);
+            this.tabTesting.Text = "测评";
+            this.tabTesting.UseVisualStyleBackColor = true;
+            // 
             // tabList
             // 
             this.tabList.Controls.Add(this.tabDir);
             this.tabList.Controls.Add(this.tabInfo);
+            this.tabList.Controls.Add(this.tabLearning);
+            this.tabList.Controls.Add(this.tabTesting);
             this.tabList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabList.Location = new System.Drawing.Point(0, 0);
             this.tabList.Name = "tabList";
@@ -2284,6 +2343,12 @@ namespace CourseWareFactory
 
         // Controls the first-use guidance (ShowCue) uses that no other file declares.
         private System.Windows.Forms.PictureBox pic1Cue;
+        private System.Windows.Forms.TabPage tabLearning;
+        private JaldeRel.Winform.Framework.Controls.ExtButton btnAddLearningData;
+        private System.Windows.Forms.Panel pnlLearning;
+        private System.Windows.Forms.TabPage tabTesting;
+        private JaldeRel.Winform.Framework.Controls.ExtButton btnAddTesting;
+        private System.Windows.Forms.Panel pnlTesting;
         private System.Windows.Forms.Label lblCueInfo1;
         private System.Windows.Forms.Label lblCueInfo2;
         private System.Windows.Forms.Label lblCueInfo3;
