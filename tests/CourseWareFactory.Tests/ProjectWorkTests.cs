@@ -65,6 +65,34 @@ namespace CourseWareFactory.Tests
             timer.Start();
         }
 
+        // Answers the open-file dialog with a full path.
+        static void ChooseFile(string file)
+        {
+            WhenShown(f => f.GetType().FullName.Contains("DialogForm"), f =>
+            {
+                Control[] all = f.Controls.OfType<Control>().SelectMany(AllControls).ToArray();
+                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                all.OfType<Button>().First(c => c.Text == "Open").PerformClick();
+            });
+        }
+
+        // Lets pending guidance (ShowCue) timers fire; one left by another test's disposed window throws.
+        static void Pump()
+        {
+            DateTime until = DateTime.Now.AddMilliseconds(500);
+            while (DateTime.Now < until)
+            {
+                try
+                {
+                    Application.DoEvents();
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         static Control Find(Control parent, string name)
         {
             return parent.Controls.Find(name, true)[0];
@@ -82,6 +110,7 @@ namespace CourseWareFactory.Tests
             string material = Path.Combine(dir, "讲义.txt");
             File.WriteAllText(material, "notes");
 
+            Pump();
             frmCourseMain main = new frmCourseMain();
             main.Refresh_ProjectList();
             typeof(Global).Assembly.GetType("CourseWareFactory.SysPersistence").GetField("frm_Main").SetValue(null, main);
@@ -89,6 +118,7 @@ namespace CourseWareFactory.Tests
             try
             {
                 main.OpenProject(info);
+                Pump();
 
                 // Course info through its editor.
                 UcCourseInfoEdit edit = new UcCourseInfoEdit(main);
@@ -111,12 +141,7 @@ namespace CourseWareFactory.Tests
                 Assert.True(File.Exists(Path.Combine(dir, "prj", "data", "head.jpg")));
 
                 // A learning material picked in the open-file dialog.
-                WhenShown(f => f.GetType().FullName.Contains("DialogForm"), f =>
-                {
-                    Control[] all = f.Controls.OfType<Control>().SelectMany(AllControls).ToArray();
-                    all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = material;
-                    all.OfType<Button>().First(c => c.Text == "Open").PerformClick();
-                });
+                ChooseFile(material);
                 Click(main, "btnAddLearningData_Click");
                 Assert.True(File.Exists(Path.Combine(dir, "prj", "data", "讲义.txt")));
 
@@ -142,6 +167,7 @@ namespace CourseWareFactory.Tests
             try
             {
                 again.OpenProject(info);
+                Pump();
                 Project p = again.NowProject;
                 Assert.Equal("课程一改", p.ProjectName);
                 Assert.Equal("课程一改", Find(again, "txtPrjName").Text);
