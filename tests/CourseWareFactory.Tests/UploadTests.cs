@@ -75,9 +75,7 @@ namespace CourseWareFactory.Tests
             Assert.True(button.Text == "重新上传", Field<TextBox>(form, "txtUploadLog").Text + dbg);
         }
 
-        // Passes when it runs through (about 10 s), but in about half the runs on Mono a WCF call of the
-        // upload (DownLoadXmlFiles, PublishRecordingCourseProfile or UploadSingleFile) hangs until its timeout.
-        [Fact(Skip = "Mono: a course-service call during the upload sometimes hangs until its timeout")]
+        [Fact]
         public void AnUploadPutsEveryFileWholeOnTheServerAndASecondSendsOnlyWhatChanged()
         {
             string video = Path.Combine(dir, "DemonstrateRegion.wmv");
