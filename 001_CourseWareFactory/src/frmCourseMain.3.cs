@@ -526,9 +526,15 @@ namespace CourseWareFactory
                     //生成VIEW
                     string resultString = string.Empty;
                     // resultString is filled by General_Course. It is opened through the shell
-                    // only when generation returns true.
+                    // only when generation returns true. Mono's shell open never hands a document
+                    // to xdg-open, so there the page, its backslashes made /, goes to xdg-open itself.
                     if (CommonFun.General_Course(this.NowModel, this.NowPrjInfo, this.NowProject, this.LearningList, ref resultString))
-                        System.Diagnostics.Process.Start(resultString);
+                    {
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                            System.Diagnostics.Process.Start("xdg-open", "\"" + resultString.Replace('\\', '/') + "\"");
+                        else
+                            System.Diagnostics.Process.Start(resultString);
+                    }
                 }
                 catch (Exception exc)
                 {
