@@ -185,7 +185,9 @@ namespace CourseWareFactory
             // head.jpg is written only when it is missing, so an existing file is kept.
             if (!System.IO.File.Exists(adataparh))
             {
-                Resources.img_havenocamera.Save(adataparh);
+                // Saved through a managed stream: GDI+ on Mono does not map the backslash path.
+                using (FileStream headStream = File.Create(adataparh))
+                    Resources.img_havenocamera.Save(headStream, System.Drawing.Imaging.ImageFormat.Jpeg);
             }
             #endregion
             CommonFun.Upgrade("3");

@@ -450,7 +450,8 @@ namespace CourseWareFactory
                     }
                     else
                     {
-                        global::CourseWareFactory.Properties.Resources.img_havenocamera.Save(fn);
+                        using (FileStream headStream = File.Create(fn))
+                            global::CourseWareFactory.Properties.Resources.img_havenocamera.Save(headStream, System.Drawing.Imaging.ImageFormat.Jpeg);
                     }
                 }
             }

@@ -593,7 +593,8 @@ namespace CourseWareFactory
                     // Every imported photo is saved as head.jpg in the lesson's data folder after
                     // resizing to 320x240.
                     Bitmap ResizedHead = OceanSoft.Framework.ImageUtil.ResizeImage(tempHead, 320, 240, true);
-                    ResizedHead.Save(headFile, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    using (FileStream headStream = File.Create(headFile))
+                        ResizedHead.Save(headStream, System.Drawing.Imaging.ImageFormat.Jpeg);
                     Image backImage;
                     // The saved photo is read back through a stream that is then closed, so the
                     // picture box does not hold a lock on head.jpg and a later import can delete
