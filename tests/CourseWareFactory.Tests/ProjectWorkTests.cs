@@ -98,23 +98,35 @@ namespace CourseWareFactory.Tests
             return parent.Controls.Find(name, true)[0];
         }
 
+        // A project file in the temp folder and its history entry.
+        ProjectInfo NewProject(string name, string code)
+        {
+            string prjFile = Path.Combine(dir, "prj", name + ".prj");
+            new Project { ProjectName = name, ProjectCode = code, PrjType = PROJECTYPE.Screen_Three, CreateTime = DateTime.Now }.Serialize(prjFile);
+            return new ProjectInfo { Name = name, FullFileName = prjFile, AccessTime = DateTime.Now, Guid = Guid.NewGuid().ToString() };
+        }
+
+        static frmCourseMain ShowMain()
+        {
+            frmCourseMain main = new frmCourseMain();
+            main.Refresh_ProjectList();
+            typeof(Global).Assembly.GetType("CourseWareFactory.SysPersistence").GetField("frm_Main").SetValue(null, main);
+            main.Show();
+            return main;
+        }
+
         [Fact]
         public void AProjectSavedWithInfoHeadPictureMaterialAndTestShowsThemAllWhenOpenedAgain()
         {
             VersionSetting.Host = "127.0.0.1";
             VersionSetting.Port = server.Port;
             AppGlobal.MyContext = ProxyUtil.GetUserProxy().Login("张老师", "secret", null).Context;
-            string prjFile = Path.Combine(dir, "prj", "课程一.prj");
-            new Project { ProjectName = "课程一", ProjectCode = "C001", PrjType = PROJECTYPE.Screen_Three, CreateTime = DateTime.Now }.Serialize(prjFile);
-            ProjectInfo info = new ProjectInfo { Name = "课程一", FullFileName = prjFile, AccessTime = DateTime.Now, Guid = Guid.NewGuid().ToString() };
+            ProjectInfo info = NewProject("课程一", "C001");
             string material = Path.Combine(dir, "讲义.txt");
             File.WriteAllText(material, "notes");
 
             Pump();
-            frmCourseMain main = new frmCourseMain();
-            main.Refresh_ProjectList();
-            typeof(Global).Assembly.GetType("CourseWareFactory.SysPersistence").GetField("frm_Main").SetValue(null, main);
-            main.Show();
+            frmCourseMain main = ShowMain();
             try
             {
                 main.OpenProject(info);
@@ -160,10 +172,7 @@ namespace CourseWareFactory.Tests
                 main.Dispose();
             }
 
-            frmCourseMain again = new frmCourseMain();
-            again.Refresh_ProjectList();
-            typeof(Global).Assembly.GetType("CourseWareFactory.SysPersistence").GetField("frm_Main").SetValue(null, again);
-            again.Show();
+            frmCourseMain again = ShowMain();
             try
             {
                 again.OpenProject(info);
@@ -179,6 +188,42 @@ namespace CourseWareFactory.Tests
             finally
             {
                 again.Dispose();
+            }
+        }
+
+        [Fact]
+        public void HeaderPicturesAreWrittenIntoTheProjectDataFolderThroughBackslashPaths()
+        {
+            ProjectInfo info = NewProject("课程二", "C002");
+            string photo = Path.Combine(dir, "photo.png");
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(800, 600))
+            {
+                b.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            string head = Path.Combine(dir, "prj", "data", "head.jpg");
+
+            Pump();
+            frmCourseMain main = ShowMain();
+            try
+            {
+                // With no app-wide head.jpg, opening writes the no-camera picture as the project's.
+                main.OpenProject(info);
+                Pump();
+                Assert.True(File.Exists(head));
+
+                ChooseFile(photo);
+                Click(main, "btnImportHead_Click");
+                using (FileStream s = File.OpenRead(head))
+                using (System.Drawing.Image img = System.Drawing.Image.FromStream(s))
+                {
+                    Assert.Equal(new System.Drawing.Size(320, 240), img.Size);
+                }
+                // No file named with the backslash path is left beside the project folder.
+                Assert.DoesNotContain(Directory.GetFiles(dir), f => f.Contains("\\"));
+            }
+            finally
+            {
+                main.Dispose();
             }
         }
 
