@@ -408,7 +408,7 @@ namespace CourseWareFactory
             if (lbl == null) return;
             ControlTag tag = lbl.Tag as ControlTag;
             if (tag == null) return;
-            lbl.Text = TranTimeFormat(tag.item.time);
+            lbl.Text = tag.item.time == -1 ? "待指定" : TranTimeFormat(tag.item.time);
             tlMain.SetToolTip(lbl, "播放时间点");
             lbl.ForeColor = Color.Gray;
             lbl.Cursor = Cursors.Arrow;
