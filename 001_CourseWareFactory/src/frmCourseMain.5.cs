@@ -665,9 +665,13 @@ namespace CourseWareFactory
             }
             DataItem d = entity.item as DataItem;
             // The study file opens from the lesson's own data folder, not from the source folder
-            // kept in Path. Process.Start hands it to the program associated with its extension.
+            // kept in Path. Process.Start hands it to the program associated with its extension;
+            // Mono's shell open never hands a document to xdg-open, so there it goes to xdg-open itself.
             string dataFile = System.IO.Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\data\\" + d.ItemName;
-            Process.Start(dataFile);
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + dataFile.Replace('\\', '/') + "\"");
+            else
+                Process.Start(dataFile);
         }
         //删除学习资料
         private void btnDeleteLearning_Click(object sender, EventArgs e)

@@ -128,6 +128,11 @@ namespace CourseWareFactory
             SysPersistence.frm_Main.Show();
             SysPersistence.frm_Main.InitForm();
             this.DialogResult = DialogResult.OK;
+            //在开始对话框中确认退出时主窗口已关闭：与取消登录一样结束程序
+            if (SysPersistence.frm_Main.IsDisposed)
+            {
+                Environment.Exit(0);
+            }
         }
 
         /// <summary>

@@ -129,6 +129,8 @@ namespace CourseWareFactory.Tests
             }
             finally
             {
+                // Closed, not only disposed: its FormClosed clears Global.UploadFlag for the later tests.
+                form.Close();
                 form.Dispose();
                 main.Dispose();
             }
