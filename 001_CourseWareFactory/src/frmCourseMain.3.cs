@@ -527,15 +527,9 @@ namespace CourseWareFactory
                     //生成VIEW
                     string resultString = string.Empty;
                     // resultString is filled by General_Course. It is opened through the shell
-                    // only when generation returns true. Mono's shell open never hands a document
-                    // to xdg-open, so there the page, its backslashes made /, goes to xdg-open itself.
+                    // only when generation returns true.
                     if (CommonFun.General_Course(this.NowModel, this.NowPrjInfo, this.NowProject, this.LearningList, ref resultString))
-                    {
-                        if (Environment.OSVersion.Platform == PlatformID.Unix)
-                            System.Diagnostics.Process.Start("xdg-open", "\"" + resultString.Replace('\\', '/') + "\"");
-                        else
-                            System.Diagnostics.Process.Start(resultString);
-                    }
+                        CommonFun.OpenDocument(resultString);
                 }
                 catch (Exception exc)
                 {

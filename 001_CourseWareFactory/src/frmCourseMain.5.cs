@@ -665,13 +665,9 @@ namespace CourseWareFactory
             }
             DataItem d = entity.item as DataItem;
             // The study file opens from the lesson's own data folder, not from the source folder
-            // kept in Path. Process.Start hands it to the program associated with its extension;
-            // Mono's shell open never hands a document to xdg-open, so there it goes to xdg-open itself.
+            // kept in Path. It opens in the program associated with its extension.
             string dataFile = System.IO.Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\data\\" + d.ItemName;
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", "\"" + dataFile.Replace('\\', '/') + "\"");
-            else
-                Process.Start(dataFile);
+            CommonFun.OpenDocument(dataFile);
         }
         //删除学习资料
         private void btnDeleteLearning_Click(object sender, EventArgs e)
