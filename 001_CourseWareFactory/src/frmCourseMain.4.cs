@@ -1342,6 +1342,12 @@ namespace CourseWareFactory
                         ct.label.Text = TranTimeFormat(item.time);
                         ChangedFlag = true;
                         panel9.Height = pnlRight.Height;
+                        // 重建时间线，待指定的章节由此得到标记
+                        ClearpanelTimeLine();
+                        InitTimeLineScale();
+                        InitTimeLineItem();
+                        CurrentTreeNode = null;
+                        DoSetSelectedNode(tn);
 
                         switch (NowProject.PrjType)
                         {

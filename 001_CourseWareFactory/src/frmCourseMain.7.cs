@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -233,10 +233,16 @@ namespace CourseWareFactory
         /// <param name="e"></param>
         private void trvDir_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            // Pauses first so the edit dialog reads a still position. The null sender marks a call
-            // that is not a button click.
+            // Pauses first so the editor reads a still position. The chapter opens in the inline
+            // editor over the tree; the 编辑 button opens the chapter dialog.
             wmpShow.Pause();
-            btnOutlineNameEdit_Click(null, null);
+            if (currentPictureBox != null)
+            {
+                panelEditOutlineName.Visible = true;
+                btnDelNode.Enabled = false;
+                txtOutlineName.Text = e.Node.Text;
+                SetEditTimeTxt(((ControlTag)e.Node.Tag).label.Text);
+            }
         }
 
 

@@ -135,7 +135,7 @@ namespace CourseWareFactory.Tests
         public void ChaptersAddedMovedRetimedAndDeletedAreSavedInTimeOrder()
         {
             string prjFile = Path.Combine(dir, "章节测试.prj");
-            new Project { ProjectName = "章节测试", PrjType = PROJECTYPE.Screen_Three, VideoWidth = 160, VideoHeight = 120 }.Serialize(prjFile);
+            new Project { ProjectName = "章节测试", PrjType = PROJECTYPE.Screen_Three, VideoWidth = 160, VideoHeight = 120, IsVisibleDirInfo = true }.Serialize(prjFile);
             main.Refresh_ProjectList();
             // The player takes its project and size from SysPersistence.frm_Main.
             typeof(Global).Assembly.GetType("CourseWareFactory.SysPersistence").GetField("frm_Main").SetValue(null, main);
@@ -149,14 +149,16 @@ namespace CourseWareFactory.Tests
             Call("panelTimeLine_MouseClick", Find<Panel>("panelTimeLine"), new MouseEventArgs(MouseButtons.Left, 1, width / 2 + 8, 5, 0));
             Assert.InRange(Time("新章节"), duration / 2 - duration / width, duration / 2 + duration / width);
 
-            // The add button puts 新章节1 at 0 after it; the inline editor renames and re-times it, then it moves up.
+            // The add button puts 新章节1 at 0 after it; a double-click opens the inline editor, which renames and re-times it, then it moves up.
             Call("btnAddNode_Click");
+            Call("trvDir_NodeMouseDoubleClick", null, new TreeNodeMouseClickEventArgs(Find<TreeView>("trvDir").SelectedNode, MouseButtons.Left, 2, 0, 0));
+            Assert.True(Find<Panel>("panelEditOutlineName").Visible);
             Find<TextBox>("txtOutlineName").Text = "片头";
             Find<TextBox>("txtHour").Text = "0";
             Find<TextBox>("txtMinute").Text = "00";
             Find<TextBox>("txtSeconds").Text = "03";
             Find<TextBox>("txtMillionSeconds").Text = "250";
-            Call("btnEditNameOK_Click", null, null);
+            Call("btnEditNameCancel_Click");
             Assert.Equal(3250, Time("片头"));
             Call("btnTopNode_Click");
 
@@ -175,6 +177,8 @@ namespace CourseWareFactory.Tests
             Select("小节");
             TimePot("0", "00", "17");
             Assert.Equal(17000, Time("小节"));
+            // Its time gives it a marker on the time line.
+            Assert.Contains(Find<Panel>("panelTimeLine").Controls.Cast<Control>(), c => c is PictureBox && c.Name == "小节");
 
             // A chapter at a quarter of the time line after 片头, renamed and re-timed in the chapter dialog.
             Select("片头");
