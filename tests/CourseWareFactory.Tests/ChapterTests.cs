@@ -18,36 +18,14 @@ namespace CourseWareFactory.Tests
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "cwf-" + Guid.NewGuid().ToString("N"));
         readonly frmCourseMain main = new frmCourseMain();
-        readonly string copiedTemplate;
         Action<Form> onDialog;
         string dialogText;
 
         public ChapterTests()
         {
             Directory.CreateDirectory(dir);
-            string data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "lorvanix", "课件录制工具");
-            Directory.CreateDirectory(data);
-            // The first-use cues (about 20 s of animation) are counted as already shown.
-            File.WriteAllText(Path.Combine(data, "cueCountTitle.info"), "6");
-            File.WriteAllText(Path.Combine(data, "cueLoadCount.info"), "6");
-            // A cue timer left by an earlier test's main window fires once on a disposed form.
-            System.Threading.Thread.Sleep(200);
-            try
-            {
-                Application.DoEvents();
-            }
-            catch (ObjectDisposedException)
-            {
-            }
             Process ff = Process.Start(new ProcessStartInfo("ffmpeg", "-v error -y -f lavfi -i testsrc=size=160x120:rate=10 -t 20 -c:v wmv2 \"" + Path.Combine(dir, "DemonstrateRegion.wmv") + "\"") { UseShellExecute = false });
             ff.WaitForExit();
-            // Opening a project reads template.xml beside the program.
-            string template = Path.Combine(Application.StartupPath, "template.xml");
-            if (!File.Exists(template))
-            {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template.xml"), template);
-                copiedTemplate = template;
-            }
         }
 
         public void Dispose()
@@ -57,10 +35,6 @@ namespace CourseWareFactory.Tests
             main.Dispose();
             typeof(Global).Assembly.GetType("CourseWareFactory.SysPersistence").GetField("frm_Main").SetValue(null, null);
             Directory.Delete(dir, true);
-            if (copiedTemplate != null)
-            {
-                File.Delete(copiedTemplate);
-            }
         }
 
         void Call(string handler, params object[] args)

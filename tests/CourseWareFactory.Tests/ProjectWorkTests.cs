@@ -26,8 +26,6 @@ namespace CourseWareFactory.Tests
             Directory.CreateDirectory(Path.Combine(dir, "prj"));
             SetGlobal("appDataPath", Path.Combine(dir, "app") + Path.DirectorySeparatorChar);
             SetGlobal("appconfig", null);
-            // The first-use guidance counters live in the program's work folder under $HOME, which a started program has.
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "lorvanix", "课件录制工具"));
         }
 
         public void Dispose()
@@ -76,19 +74,13 @@ namespace CourseWareFactory.Tests
             });
         }
 
-        // Lets pending guidance (ShowCue) timers fire; one left by another test's disposed window throws.
+        // Lets the window's pending messages run.
         static void Pump()
         {
             DateTime until = DateTime.Now.AddMilliseconds(500);
             while (DateTime.Now < until)
             {
-                try
-                {
-                    Application.DoEvents();
-                }
-                catch (ObjectDisposedException)
-                {
-                }
+                Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
         }

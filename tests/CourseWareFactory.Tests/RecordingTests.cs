@@ -18,20 +18,12 @@ namespace CourseWareFactory.Tests
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "cwf-" + Guid.NewGuid().ToString("N"));
         readonly string name = "录制测试" + Guid.NewGuid().ToString("N").Substring(0, 8);
-        readonly string copiedTemplate;
 
         public RecordingTests()
         {
             Directory.CreateDirectory(dir);
             SetGlobal("appDataPath", dir + Path.DirectorySeparatorChar);
             SetGlobal("appconfig", null);
-            // The page takes the default template from template.xml beside the program.
-            string template = Path.Combine(Application.StartupPath, "template.xml");
-            if (!File.Exists(template))
-            {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template.xml"), template);
-                copiedTemplate = template;
-            }
         }
 
         public void Dispose()
@@ -43,10 +35,6 @@ namespace CourseWareFactory.Tests
             if (Directory.Exists(ProjectFolder()))
             {
                 Directory.Delete(ProjectFolder(), true);
-            }
-            if (copiedTemplate != null)
-            {
-                File.Delete(copiedTemplate);
             }
         }
 

@@ -19,7 +19,6 @@ namespace CourseWareFactory.Tests
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "cwf-" + Guid.NewGuid().ToString("N"));
         readonly string name = "导入测试" + Guid.NewGuid().ToString("N").Substring(0, 8);
-        readonly string copiedTemplate;
         readonly List<string> shown = new List<string>();
         string fileToPick;
         string yesNoAnswer = "No";
@@ -29,12 +28,6 @@ namespace CourseWareFactory.Tests
             Directory.CreateDirectory(dir);
             SetGlobal("appDataPath", dir + Path.DirectorySeparatorChar);
             SetGlobal("appconfig", null);
-            string template = Path.Combine(Application.StartupPath, "template.xml");
-            if (!File.Exists(template))
-            {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template.xml"), template);
-                copiedTemplate = template;
-            }
         }
 
         public void Dispose()
@@ -45,10 +38,6 @@ namespace CourseWareFactory.Tests
             if (Directory.Exists(ProjectFolder()))
             {
                 Directory.Delete(ProjectFolder(), true);
-            }
-            if (copiedTemplate != null)
-            {
-                File.Delete(copiedTemplate);
             }
         }
 

@@ -18,7 +18,6 @@ namespace CourseWareFactory.Tests
     {
         readonly ServiceStandInFixture server;
         readonly string dir = Path.Combine(Path.GetTempPath(), "cwf-" + Guid.NewGuid().ToString("N"));
-        readonly string copiedTemplate;
 
         public UploadTests(ServiceStandInFixture server)
         {
@@ -27,13 +26,6 @@ namespace CourseWareFactory.Tests
             SetGlobal("appDataPath", dir + Path.DirectorySeparatorChar);
             SetGlobal("appconfig", null);
             Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "lorvanix", "课件录制工具"));
-            // The main window takes the project's template from template.xml beside the program.
-            string template = Path.Combine(Application.StartupPath, "template.xml");
-            if (!File.Exists(template))
-            {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template.xml"), template);
-                copiedTemplate = template;
-            }
         }
 
         public void Dispose()
@@ -43,10 +35,6 @@ namespace CourseWareFactory.Tests
             SetGlobal("appDataPath", "");
             SetGlobal("appconfig", null);
             Directory.Delete(dir, true);
-            if (copiedTemplate != null)
-            {
-                File.Delete(copiedTemplate);
-            }
         }
 
         static void SetGlobal(string field, object value)
