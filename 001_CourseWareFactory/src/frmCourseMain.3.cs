@@ -594,7 +594,7 @@ namespace CourseWareFactory
 
             if (File.Exists(view_img_file))
             {
-                imlSmall.Images.Add(prjitem.time.ToString(), Image.FromFile(view_img_file));
+                imlSmall.Images.Add(prjitem.time.ToString(), CommonFun.GetImageFromFile(view_img_file));
                 lsv_item.ImageKey = prjitem.time.ToString();
             }
             lsv_item.Tag = prjitem;

@@ -32,7 +32,7 @@ namespace CourseWareFactory
             // Only replaces the built-in picture set in InitializeComponent; without the file,
             // that picture stays.
             if (System.IO.File.Exists(Application.StartupPath + "\\Resources\\" + Record_Model.ModelName + "\\view\\header_big.png"))
-                picModel.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + "\\Resources\\" + Record_Model.ModelName + "\\view\\header_big.png");
+                picModel.BackgroundImage = CommonFun.GetImageFromFile(Application.StartupPath + "\\Resources\\" + Record_Model.ModelName + "\\view\\header_big.png");
         }
 
         private void picModel_DoubleClick(object sender, EventArgs e)

@@ -105,16 +105,49 @@ namespace CourseWareFactory.Tests
             return ((ControlTag)Node(text).Tag).item.time;
         }
 
-        [Fact]
-        public void ChaptersAddedMovedRetimedAndDeletedAreSavedInTimeOrder()
+        // Saves the project on the 20 s video and opens it in the shown main window.
+        string Open(Project prj)
         {
-            string prjFile = Path.Combine(dir, "章节测试.prj");
-            new Project { ProjectName = "章节测试", PrjType = PROJECTYPE.Screen_Three, VideoWidth = 160, VideoHeight = 120, IsVisibleDirInfo = true }.Serialize(prjFile);
+            prj.PrjType = PROJECTYPE.Screen_Three;
+            prj.VideoWidth = 160;
+            prj.VideoHeight = 120;
+            prj.IsVisibleDirInfo = true;
+            string prjFile = Path.Combine(dir, prj.ProjectName + ".prj");
+            prj.Serialize(prjFile);
             main.Refresh_ProjectList();
             // The player takes its project and size from SysPersistence.frm_Main.
             typeof(Global).Assembly.GetType("CourseWareFactory.SysPersistence").GetField("frm_Main").SetValue(null, main);
             main.Show();
-            main.OpenProject(new ProjectInfo { Name = "章节测试", FullFileName = prjFile });
+            main.OpenProject(new ProjectInfo { Name = prj.ProjectName, FullFileName = prjFile });
+            return prjFile;
+        }
+
+        [Fact]
+        public void AnUploadedProjectOpenedAgainListsEveryChapterWithItsThumbnail()
+        {
+            // The upload left a thumbnail per chapter time in view/.
+            Directory.CreateDirectory(Path.Combine(dir, "view"));
+            foreach (int time in new[] { 0, 8000 })
+            {
+                using (System.Drawing.Bitmap thumb = new System.Drawing.Bitmap(128, 96))
+                {
+                    thumb.Save(Path.Combine(dir, "view", time + ".png"), System.Drawing.Imaging.ImageFormat.Png);
+                }
+            }
+            Project prj = new Project { ProjectName = "缩略图" };
+            prj.Add_Item(new PrjItem { title = "第一章", time = 0 }, 1);
+            prj.Add_Item(new PrjItem { title = "第二章", time = 8000 }, 2);
+            Open(prj);
+
+            Assert.Equal(new[] { "第一章", "第二章" }, Find<TreeView>("trvDir").Nodes.Cast<TreeNode>().Select(n => n.Text));
+            ImageList thumbnails = (ImageList)typeof(frmCourseMain).GetField("imlSmall", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+            Assert.Equal(new[] { "0", "8000" }, thumbnails.Images.Keys.Cast<string>());
+        }
+
+        [Fact]
+        public void ChaptersAddedMovedRetimedAndDeletedAreSavedInTimeOrder()
+        {
+            string prjFile = Open(new Project { ProjectName = "章节测试" });
             int duration = main.wmpShow.Duration_Time();
             Assert.InRange(duration, 19500, 20500);
             int width = (int)typeof(frmCourseMain).GetProperty("GlobalTimeLineWidth", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(main);
