@@ -706,6 +706,9 @@ namespace CourseWareFactory
             #region 关闭canvas等待窗口
             StopShowWaitWindows();
             #endregion
+            // As after a cut, the main window takes a new player and rebuilds its time line when it starts.
+            SysPersistence.frm_Main.ResetPlayPosition(false);
+            SysPersistence.frm_Main.WaittingCuttingUpdate(this);
 
             CommonFun.Sleep(100);
             CheckFlag = false;
@@ -767,6 +770,9 @@ namespace CourseWareFactory
             #region 关闭canvas等待窗口
             StopShowWaitWindows();
             #endregion
+            // As after a cut, the main window takes a new player and rebuilds its time line when it starts.
+            SysPersistence.frm_Main.ResetPlayPosition(false);
+            SysPersistence.frm_Main.WaittingCuttingUpdate(this);
 
             CommonFun.Sleep(100);
             CheckFlag = false;

@@ -478,6 +478,7 @@ namespace CourseWareFactory
         /// </summary>
         private void StartShowWaitWindows()
         {
+            StopWaitingFlag = false;
             Global.RecordingWaitThread = new Thread(this.ShowWaitWindows);
             Global.RecordingWaitThread.Start();
         }
@@ -488,6 +489,11 @@ namespace CourseWareFactory
         public void StopShowWaitWindows()
         {
             StopWaitingFlag = true;
+            // The wait window closes itself on its thread; on Mono/X11 the window of an aborted thread stays.
+            for (int i = 0; i < 100 && Global.RecordingWaitThread.IsAlive; i++)
+            {
+                CommonFun.Sleep(20);
+            }
             if (Global.RecordingWaitThread.ThreadState == System.Threading.ThreadState.Running)
             {
                 Global.RecordingWaitThread.Abort();

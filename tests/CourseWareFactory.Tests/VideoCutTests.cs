@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,6 +12,7 @@ namespace CourseWareFactory.Tests
     /// Cutting the marked segments out of a project's demonstration video with the processing
     /// dialog: asfbin (its stand-in, beside the test output) cuts and joins the kept pieces, then
     /// the VideoEdit pass writes the result that the editor copies over DemonstrateRegion.wmv.
+    /// The editor's restore gives the main window the restored video.
     /// </summary>
     [Collection("Global")]
     public class VideoCutTests : IDisposable
@@ -36,6 +39,54 @@ namespace CourseWareFactory.Tests
             item.Segment.BeginTime = begin;
             item.Segment.EndTime = end;
             return item;
+        }
+
+        [Fact]
+        public void RestoringTheLastVideoGivesTheMainWindowsTimeLineItsLengthAndClosesTheWaitWindow()
+        {
+            // A cut left the 20 s video as DemonstrateRegion_Last.wmv and a 12 s one in use.
+            string video = Path.Combine(dir, "DemonstrateRegion.wmv");
+            File.Move(video, Path.Combine(dir, "DemonstrateRegion_Last.wmv"));
+            Process.Start(new ProcessStartInfo("ffmpeg", "-nostdin -loglevel error -f lavfi -i testsrc=duration=12:size=320x240:rate=10 -c:v wmv2 -f asf \"" + video + "\"") { UseShellExecute = false }).WaitForExit();
+            string prjFile = Path.Combine(dir, "restore.prj");
+            new Project { ProjectName = "restore", PrjType = PROJECTYPE.ScreenOnly, VideoWidth = 320, VideoHeight = 240 }.Serialize(prjFile);
+            frmCourseMain main = new frmCourseMain();
+            main.Refresh_ProjectList();
+            typeof(Global).Assembly.GetType("CourseWareFactory.SysPersistence").GetField("frm_Main").SetValue(null, main);
+            main.Show();
+            main.OpenProject(new ProjectInfo { Name = "restore", FullFileName = prjFile });
+            Label total = (Label)main.Controls.Find("label15", true)[0];
+            Global.CurrentPrjInfo = main.NowPrjInfo;
+            Global.CurrentProject = main.NowProject;
+            frmVideoEdit editor = new frmVideoEdit();
+            editor.Show();
+            // The restore asks first; OK is pressed.
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                box?.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            };
+            answer.Start();
+            try
+            {
+                typeof(frmVideoEdit).GetMethod("btnLast_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, EventArgs.Empty });
+                Stopwatch waited = Stopwatch.StartNew();
+                while (!total.Text.Contains("0:00:20") && waited.ElapsedMilliseconds < 10000)
+                {
+                    CommonFun.Sleep(100);
+                }
+                Assert.Contains("0:00:20", total.Text);
+                Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "DemonstrateRegion_Last.wmv")), File.ReadAllBytes(video));
+                Assert.False(Global.RecordingWaitThread.IsAlive);
+                Assert.True(Global.frm_RecordingWait.IsDisposed);
+            }
+            finally
+            {
+                answer.Dispose();
+                editor.Dispose();
+                main.Dispose();
+            }
         }
 
         [Fact]
