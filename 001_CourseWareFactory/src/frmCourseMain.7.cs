@@ -367,6 +367,7 @@ namespace CourseWareFactory
                     }
                     trvDir.SelectedNode.Text = txtOutlineName.Text;
                     currentPictureBox.Name = txtOutlineName.Text; 
+                    (trvDir.SelectedNode.Tag as ControlTag).item.title = txtOutlineName.Text;
                     #endregion
 
                     #region 章节时间修改

@@ -20,6 +20,7 @@ namespace CourseWareFactory.Tests
         readonly frmCourseMain main = new frmCourseMain();
         Action<Form> onDialog;
         string dialogText;
+        Timer answerer;
 
         public ChapterTests()
         {
@@ -33,6 +34,8 @@ namespace CourseWareFactory.Tests
             // Closing the main window asks whether to quit.
             Answer(f => f.DialogResult = DialogResult.Yes);
             main.Dispose();
+            // An answer no dialog took must not answer a later test's.
+            answerer.Dispose();
             typeof(Global).Assembly.GetType("CourseWareFactory.SysPersistence").GetField("frm_Main").SetValue(null, null);
             Directory.Delete(dir, true);
         }
@@ -66,7 +69,8 @@ namespace CourseWareFactory.Tests
         void Answer(Action<Form> action)
         {
             onDialog = action;
-            Timer t = new Timer { Interval = 200 };
+            answerer?.Dispose();
+            Timer t = answerer = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x != main && x.Visible && x.Modal);
@@ -142,6 +146,38 @@ namespace CourseWareFactory.Tests
             Assert.Equal(new[] { "第一章", "第二章" }, Find<TreeView>("trvDir").Nodes.Cast<TreeNode>().Select(n => n.Text));
             ImageList thumbnails = (ImageList)typeof(frmCourseMain).GetField("imlSmall", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
             Assert.Equal(new[] { "0", "8000" }, thumbnails.Images.Keys.Cast<string>());
+        }
+
+        [Fact]
+        public void AnOpenedProjectHasItsTimeLineAtOnceAndAChapterRenamedInlinePlaysFromItsTime()
+        {
+            Project prj = new Project { ProjectName = "时间线" };
+            prj.Add_Item(new PrjItem { title = "第一章", time = 5000 }, 1);
+            Open(prj);
+            int duration = main.wmpShow.Duration_Time();
+            Panel line = Find<Panel>("panelTimeLine");
+            // Scale and markers are there with no resize of the window.
+            Assert.Contains("/0:00:20;", Find<Label>("label15").Text);
+            Assert.Contains(line.Controls.Cast<Control>(), c => c is PictureBox && c.Name == "第一章");
+
+            // A click a third of the way along the time line adds a chapter at about a third of the video.
+            Call("panelTimeLine_MouseClick", line, new MouseEventArgs(MouseButtons.Left, 1, 8 + (line.Width - 8) / 3, 5, 0));
+            Assert.InRange(Time("新章节"), duration / 3 - 1000, duration / 3 + 1000);
+
+            // Renamed in the inline editor, re-timed by the time-point panel (which rebuilds the markers), then played from.
+            Call("trvDir_NodeMouseDoubleClick", null, new TreeNodeMouseClickEventArgs(Find<TreeView>("trvDir").SelectedNode, MouseButtons.Left, 2, 0, 0));
+            Find<TextBox>("txtOutlineName").Text = "第二章";
+            Call("btnEditNameCancel_Click");
+            TimePot("0", "00", "10");
+            Select("第二章");
+            Answer(f => f.Close());
+            Call("pbplaypause_Click");
+            Assert.Null(dialogText);
+            Assert.Equal(VisioForge.Types.VFMediaPlayerStatus.Playing, main.wmpShow.Status);
+            Assert.InRange(main.wmpShow.Position_Get_Time(), 10000, 11000);
+            // Pausing asks whether to move the chapter there; the answer is no.
+            Call("pbplaypause_Click");
+            Assert.Contains("是否把当前章节调整到", dialogText);
         }
 
         [Fact]
