@@ -671,8 +671,6 @@ namespace CourseWareFactory
 
             p = NowProject;
             txtPrjCode.Text = p.ProjectCode;
-            // The course code becomes read-only once the project has an UploadTime.
-            txtPrjCode.ReadOnly = p.UploadTime != null;
             txtPrjName.Text = p.ProjectName;
             txtDuration.Text = p.Duration.ToString();
             if (txtDuration.Text.Trim().Length == 0) txtDuration.Text = "60";

@@ -1505,6 +1505,7 @@ namespace CourseWareFactory
             // 
             this.txtPrjCode.Location = new System.Drawing.Point(80, 12);
             this.txtPrjCode.Name = "txtPrjCode";
+            this.txtPrjCode.ReadOnly = true;
             this.txtPrjCode.Size = new System.Drawing.Size(200, 21);
             this.txtPrjCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPrjCode_KeyDown);
             // 
@@ -1527,6 +1528,7 @@ namespace CourseWareFactory
             // 
             this.txtPrjName.Location = new System.Drawing.Point(80, 42);
             this.txtPrjName.Name = "txtPrjName";
+            this.txtPrjName.ReadOnly = true;
             this.txtPrjName.Size = new System.Drawing.Size(200, 21);
             // 
             // label18
@@ -1548,6 +1550,7 @@ namespace CourseWareFactory
             // 
             this.txtDuration.Location = new System.Drawing.Point(80, 72);
             this.txtDuration.Name = "txtDuration";
+            this.txtDuration.ReadOnly = true;
             this.txtDuration.Size = new System.Drawing.Size(60, 21);
             // 
             // label16
@@ -1577,6 +1580,7 @@ namespace CourseWareFactory
             this.txtDesc.Location = new System.Drawing.Point(80, 102);
             this.txtDesc.Multiline = true;
             this.txtDesc.Name = "txtDesc";
+            this.txtDesc.ReadOnly = true;
             this.txtDesc.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtDesc.Size = new System.Drawing.Size(200, 120);
             // 
