@@ -573,7 +573,7 @@ namespace CourseWareFactory
             {
                 ProjectInfo prjInfo = p.Tag as ProjectInfo;
                 if (prjInfo != null)
-                    System.Diagnostics.Process.Start(Path.GetDirectoryName(prjInfo.FullFileName));
+                    CommonFun.OpenDocument(Path.GetDirectoryName(prjInfo.FullFileName));
             }
         }
         /// <summary>
@@ -811,7 +811,7 @@ namespace CourseWareFactory
                 foreach (KeyValuePair<DateTime, ProjectInfo> kvp in Project_List.projectlist)
                 {
 
-                    if (kvp.Value.FullFileName == prjFile)
+                    if (kvp.Value.FullFileName.Replace('\\', '/') == prjFile.Replace('\\', '/'))
                     {
                         prjInfo = kvp.Value;
                         break;
@@ -996,7 +996,7 @@ namespace CourseWareFactory
                 ProjectInfo prjInfo = null;
                 foreach (KeyValuePair<DateTime, ProjectInfo> kvp in Project_List.projectlist)
                 {
-                    if (kvp.Value.FullFileName == prjFile)
+                    if (kvp.Value.FullFileName.Replace('\\', '/') == prjFile.Replace('\\', '/'))
                     {
                         prjInfo = kvp.Value;
                         break;

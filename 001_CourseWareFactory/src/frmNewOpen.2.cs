@@ -133,7 +133,7 @@ namespace CourseWareFactory
                         return;
                     }
                     // Opens the folder that holds the project file through the shell.
-                    Process.Start(Path.GetDirectoryName(info.FullFileName));
+                    CommonFun.OpenDocument(Path.GetDirectoryName(info.FullFileName));
                 }
             }
         }

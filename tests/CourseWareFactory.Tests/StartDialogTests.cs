@@ -10,7 +10,7 @@ using Xunit;
 namespace CourseWareFactory.Tests
 {
     /// <summary>
-    /// The start dialog's "导入视频" and history list, driven through the dialog's own buttons.
+    /// The start dialog's "导入视频", "导入课件" and history list, driven through the dialog's own buttons.
     /// A WinForms timer answers the modal boxes the way a user would: it types the video's path
     /// into the open-file dialog and presses OK (or the given answer) on message boxes.
     /// </summary>
@@ -130,6 +130,13 @@ namespace CourseWareFactory.Tests
                 Assert.True(start.IsDisposed);
                 // Only the success box: closing asked no question about quitting.
                 Assert.Single(shown);
+
+                // Opened again through 导入课件 with the dialog's separators, it stays one history entry.
+                frmNewOpen.Show_NewOpen(main, true);
+                start = (frmNewOpen)Persistence("frm_NewOpen").GetValue(null);
+                fileToPick = Path.Combine(folder, name + ".prj");
+                ((Button)start.Controls.Find("extButton1", true)[0]).PerformClick();
+                Assert.Single(main.Project_List.projectlist.Values, p => p.Name == name);
 
                 // After a restart (no project open) the start dialog's history deletes it: folder
                 // and entry go.
