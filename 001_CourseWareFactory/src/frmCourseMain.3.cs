@@ -779,6 +779,12 @@ namespace CourseWareFactory
                 pnlDirEmpty.Visible = trvDir.Nodes.Count == 0 ? true : false;
             });
             emptyCheckTimer.Start();
+
+            // 时间线按面板当前宽度重建，窗体未收到 Resize 时也有刻度和标记
+            ClearpanelTimeLine();
+            ReDrawMark();
+            InitTimeLineScale();
+            InitTimeLineItem();
         }
 
         /// <summary>

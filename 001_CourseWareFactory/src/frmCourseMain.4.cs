@@ -143,11 +143,6 @@ namespace CourseWareFactory
             wmpShow.Position_Set_Time(0);
             panel9.Height = NowProject.VideoHeight;
             show_Project_Items();
-            // 时间线按面板当前宽度重建，窗体未收到 Resize 时也有刻度和标记
-            ClearpanelTimeLine();
-            ReDrawMark();
-            InitTimeLineScale();
-            InitTimeLineItem();
 
             // Any exception here is swallowed, which leaves Duration at 0, so the measurement is
             // tried again on the next open.
