@@ -25,7 +25,6 @@ namespace CourseWareFactory.Tests
             Directory.CreateDirectory(Path.Combine(dir, "data"));
             SetGlobal("appDataPath", dir + Path.DirectorySeparatorChar);
             SetGlobal("appconfig", null);
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "lorvanix", "课件录制工具"));
         }
 
         public void Dispose()
