@@ -463,7 +463,8 @@ namespace CourseWareFactory
                     StopWaitingFlag = false;
                     try
                     {
-                        Global.frm_RecordingWait.Close();
+                        // Disposed, not closed: on Mono a close is ignored while the modal editor is the active form.
+                        Global.frm_RecordingWait.Dispose();
                     }
                     catch
                     {

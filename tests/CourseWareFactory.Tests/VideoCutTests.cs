@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -33,6 +34,21 @@ namespace CourseWareFactory.Tests
             Directory.Delete(dir, true);
         }
 
+        // The window manager names the window the user clicked in the root window's _NET_ACTIVE_WINDOW,
+        // which Form.ActiveForm reads on Mono; the test run has no window manager.
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(string name);
+        [DllImport("libX11.so.6")] static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11.so.6")] static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+        [DllImport("libX11.so.6")] static extern int XChangeProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr type, int format, int mode, ref IntPtr data, int elements);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+
+        static void MarkActive(IntPtr window)
+        {
+            IntPtr display = XOpenDisplay(null);
+            XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, window == IntPtr.Zero ? 0 : 1);
+            XCloseDisplay(display);
+        }
+
         static ClipItem Clip(int begin, int end)
         {
             ClipItem item = new ClipItem();
@@ -56,35 +72,50 @@ namespace CourseWareFactory.Tests
             main.Show();
             main.OpenProject(new ProjectInfo { Name = "restore", FullFileName = prjFile });
             Label total = (Label)main.Controls.Find("label15", true)[0];
-            Global.CurrentPrjInfo = main.NowPrjInfo;
-            Global.CurrentProject = main.NowProject;
-            frmVideoEdit editor = new frmVideoEdit();
-            editor.Show();
-            // The restore asks first; OK is pressed.
-            Timer answer = new Timer { Interval = 200 };
+            // 视频剪辑 opens the editor modally over the main window; in it, 恢复上次 is pressed and
+            // its question answered OK, then the editor is closed.
+            Form editor = null;
+            bool waitThreadAlive = true, waitWindowDisposed = false;
+            Timer answer = new Timer { Interval = 200 }, user = new Timer { Interval = 200 };
             answer.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f.Controls.OfType<Button>().Any(b => b.Text == "OK"));
                 box?.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             };
-            answer.Start();
-            try
+            user.Tick += (s, e) =>
             {
+                if ((editor = Application.OpenForms.OfType<frmVideoEdit>().FirstOrDefault(f => f.Visible)) == null)
+                {
+                    return;
+                }
+                user.Stop();
+                MarkActive(editor.Handle);
                 typeof(frmVideoEdit).GetMethod("btnLast_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, EventArgs.Empty });
                 Stopwatch waited = Stopwatch.StartNew();
                 while (!total.Text.Contains("0:00:20") && waited.ElapsedMilliseconds < 10000)
                 {
                     CommonFun.Sleep(100);
                 }
+                waitThreadAlive = Global.RecordingWaitThread.IsAlive;
+                waitWindowDisposed = Global.frm_RecordingWait.IsDisposed;
+                editor.Close();
+            };
+            answer.Start();
+            user.Start();
+            try
+            {
+                typeof(frmCourseMain).GetMethod("btnEditVideo_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, EventArgs.Empty });
                 Assert.Contains("0:00:20", total.Text);
                 Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "DemonstrateRegion_Last.wmv")), File.ReadAllBytes(video));
-                Assert.False(Global.RecordingWaitThread.IsAlive);
-                Assert.True(Global.frm_RecordingWait.IsDisposed);
+                Assert.False(waitThreadAlive);
+                Assert.True(waitWindowDisposed);
             }
             finally
             {
+                MarkActive(IntPtr.Zero);
                 answer.Dispose();
-                editor.Dispose();
+                user.Dispose();
+                editor?.Dispose();
                 main.Dispose();
             }
         }
