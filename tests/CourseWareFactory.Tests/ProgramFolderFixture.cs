@@ -16,13 +16,13 @@ namespace CourseWareFactory.Tests
     /// What the program finds around it when started: template.xml beside Application.StartupPath
     /// (the test host's folder, not the test output), and its work folder under $HOME with the
     /// first-use guidance counted as shown, so no window leaves a cue timer that fires into a later
-    /// test. What was there before is put back afterwards.
+    /// test. What was there before, the history list with it, is put back afterwards.
     /// </summary>
     public class ProgramFolderFixture : IDisposable
     {
         readonly string template = Path.Combine(Application.StartupPath, "template.xml");
         readonly bool copiedTemplate;
-        readonly Dictionary<string, string> counters = new Dictionary<string, string>();
+        readonly Dictionary<string, byte[]> saved = new Dictionary<string, byte[]>();
 
         public ProgramFolderFixture()
         {
@@ -33,11 +33,14 @@ namespace CourseWareFactory.Tests
             }
             string data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "lorvanix", "课件录制工具");
             Directory.CreateDirectory(data);
-            foreach (string name in new[] { "cueCount.info", "cueLoadCount.info", "cueCountTitle.info" })
+            foreach (string name in new[] { "cueCount.info", "cueLoadCount.info", "cueCountTitle.info", "HistoryList.lst" })
             {
                 string file = Path.Combine(data, name);
-                counters[file] = File.Exists(file) ? File.ReadAllText(file) : null;
-                File.WriteAllText(file, "6");
+                saved[file] = File.Exists(file) ? File.ReadAllBytes(file) : null;
+                if (name.EndsWith(".info"))
+                {
+                    File.WriteAllText(file, "6");
+                }
             }
         }
 
@@ -47,15 +50,15 @@ namespace CourseWareFactory.Tests
             {
                 File.Delete(template);
             }
-            foreach (KeyValuePair<string, string> counter in counters)
+            foreach (KeyValuePair<string, byte[]> file in saved)
             {
-                if (counter.Value == null)
+                if (file.Value == null)
                 {
-                    File.Delete(counter.Key);
+                    File.Delete(file.Key);
                 }
                 else
                 {
-                    File.WriteAllText(counter.Key, counter.Value);
+                    File.WriteAllBytes(file.Key, file.Value);
                 }
             }
         }
