@@ -92,6 +92,9 @@ namespace CourseWareFactory
                     bool elevated = principal.IsInRole(WindowsBuiltInRole.Administrator);
                     if (!elevated)
                     {
+                        // regsvr32 needs administrator rights; the version stays unsaved so the
+                        // registration is tried again on a start that has them.
+                        return true;
                     }
 
                     Process pr = new Process();

@@ -72,7 +72,7 @@ namespace CourseWareFactory
                     var timePort = fileItem.Key;
                     ThreadHandler th = new ThreadHandler();
                     UserContext context = AppGlobal.MyContext;
-                    string cacheKey = "Thumbnail" + fileItem + context.UserID;
+                    string cacheKey = "Thumbnail" + filePath + context.UserID;
                     th.DoWork += delegate(object sender, DoWorkEventArgs e)
                     {
                         var bw = sender as BackgroundWorker;

@@ -88,12 +88,10 @@ namespace CourseWareFactory
 
             this.vc_header_preview.Frame_Save(this.CameraFile, VFImageFormat.JPEG, 99);
 
-            // Loading through a stream that is then closed leaves tmphead.jpg unlocked, so a
-            // retake can overwrite it and Cancel can delete it. Image.FromFile would hold the file
-            // open for as long as the image lives.
-            FileStream fs = new FileStream(this.CameraFile, FileMode.Open, FileAccess.Read);
-            this.picHead.BackgroundImage = Image.FromStream(fs);
-            fs.Close();
+            // A copy of the picture is loaded and the file closed, which leaves tmphead.jpg
+            // unlocked, so a retake can overwrite it and Cancel can delete it. Image.FromFile would
+            // hold the file open for as long as the image lives.
+            this.picHead.BackgroundImage = CommonFun.GetImageFromFile(this.CameraFile);
         }
 
         #region   事件

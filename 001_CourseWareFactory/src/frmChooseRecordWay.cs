@@ -738,17 +738,31 @@ namespace CourseWareFactory
                     string projectFileName = workPath + prj.ProjectName;
                     // An existing folder of the same name is treated as a name clash. The import
                     // stops before anything is copied or serialized.
-                    if (!Directory.Exists(projectFileName))
+                    try
                     {
-                        Directory.CreateDirectory(projectFileName);
+                        if (!Directory.Exists(projectFileName))
+                        {
+                            Directory.CreateDirectory(projectFileName);
+                        }
+                        else
+                        {
+                            MessageBox.Show("课件已存在,请修改课件名称！  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            return;
+                        }
+                        //将视频复制到课件文件夹中
+                        File.Copy(opdOpen.FileName, projectFileName + "\\DemonstrateRegion.wmv");
                     }
-                    else
+                    catch (Exception ex)
                     {
-                        MessageBox.Show("课件已存在,请修改课件名称！  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        // A name the file system refuses, or a failed copy, leaves no folder
+                        // behind, so the same name can be imported again.
+                        if (Directory.Exists(projectFileName))
+                        {
+                            Directory.Delete(projectFileName, true);
+                        }
+                        MessageBox.Show("导入视频失败，原因：" + ex.Message + "  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
-                    //将视频复制到课件文件夹中
-                    File.Copy(opdOpen.FileName, projectFileName + "\\DemonstrateRegion.wmv");
                     //生成课件文件
                     prj.Serialize(projectFileName + "\\" + prj.ProjectName + ".prj");
                     //加到课件历史列表

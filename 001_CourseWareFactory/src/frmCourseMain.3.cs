@@ -763,10 +763,7 @@ namespace CourseWareFactory
 
             if (File.Exists(imgfilename))
             {
-                FileStream fs = new FileStream(imgfilename, FileMode.Open, FileAccess.Read);
-                picHead.BackgroundImage = Image.FromStream(fs);
-                fs.Close();
-                fs.Dispose();
+                picHead.BackgroundImage = CommonFun.GetImageFromFile(imgfilename);
             }
 
             // This one-shot 100 ms timer stops itself on its first tick. It then shows the

@@ -200,9 +200,10 @@ namespace CourseWareFactory
                     if (File.Exists(NowPrjInfo.FullFileName) == false) return;
 
                     Project prj = Project.UnSerialize(NowPrjInfo.FullFileName);
-                    NowPrjInfo = Global_.CalcuPrj(NowPrjInfo.FullFileName, ref prj);
+                    ProjectInfo prjInfo = Global_.CalcuPrj(NowPrjInfo.FullFileName, ref prj);
+                    if (prjInfo == null) return;
+                    NowPrjInfo = prjInfo;
                     NowProject = prj;
-                    if (NowPrjInfo == null) return;
 
                     // History projects are refreshed but not re-registered in the project list.
                     if (!IsHistory)

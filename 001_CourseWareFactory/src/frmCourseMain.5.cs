@@ -596,13 +596,9 @@ namespace CourseWareFactory
                     using (FileStream headStream = File.Create(headFile))
                         ResizedHead.Save(headStream, System.Drawing.Imaging.ImageFormat.Jpeg);
                     Image backImage;
-                    // The saved photo is read back through a stream that is then closed, so the
-                    // picture box does not hold a lock on head.jpg and a later import can delete
-                    // it.
-                    using (FileStream bakFile = new FileStream(headFile, FileMode.Open, FileAccess.Read))
-                    {
-                        backImage = Image.FromStream(bakFile);
-                    }                    
+                    // A copy of the saved photo is read back and the file closed, so the picture
+                    // box does not hold a lock on head.jpg and a later import can delete it.
+                    backImage = CommonFun.GetImageFromFile(headFile);
                     // Center is used only when the photo is smaller in both dimensions. For
                     // example, 200x150 is centered, while 320x180 is zoomed because its width is
                     // not below 320.
@@ -913,8 +909,9 @@ namespace CourseWareFactory
         private void extVideoEdit_Click(object sender, EventArgs e)
         {
             // FullVideoTime.info holds the total length as one integer. Per the message below,
-            // 10000 means 10 seconds. If the file is missing, the length check is skipped.
-            string fullList = Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\FullVideoTime.info";
+            // 10000 means 10 seconds. If the file is missing, or no lesson is open, the length
+            // check is skipped.
+            string fullList = NowPrjInfo == null ? string.Empty : Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\FullVideoTime.info";
             if (File.Exists(fullList))
             {
                 using (FileStream fs = File.Open(fullList, FileMode.Open, FileAccess.Read, FileShare.Read))
@@ -953,17 +950,6 @@ namespace CourseWareFactory
                         MessageBox.Show("请创建或打开一个新课件后再执行此功能！  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-            //-----------------------获取视频分辨率---------------------
-            VisioForge.Tools.MediaInfo.MediaInfoNV MediaInfo = new VisioForge.Tools.MediaInfo.MediaInfoNV();
-            string path = Path.GetDirectoryName(NowPrjInfo.FullFileName);
-            MediaInfo.Filename = path + "\\DemonstrateRegion.wmv";
-            MediaInfo.ReadFileInfo(false, "", false);
-            // Width and height come from the first video stream and are stored on the project
-            // before the cutting dialog opens.
-            int height = MediaInfo.Video_Height(0);
-            int width = MediaInfo.Video_Width(0);
-            this.NowProject.VideoWidth = width;
-            this.NowProject.VideoHeight = height;
             string NowVideoPath_Demonstrate = Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\DemonstrateRegion.wmv";
             switch (NowProject.PrjType)
             {
@@ -985,6 +971,17 @@ namespace CourseWareFactory
                     }
                     break;
             }
+            //-----------------------获取视频分辨率---------------------
+            VisioForge.Tools.MediaInfo.MediaInfoNV MediaInfo = new VisioForge.Tools.MediaInfo.MediaInfoNV();
+            string path = Path.GetDirectoryName(NowPrjInfo.FullFileName);
+            MediaInfo.Filename = path + "\\DemonstrateRegion.wmv";
+            MediaInfo.ReadFileInfo(false, "", false);
+            // Width and height come from the first video stream and are stored on the project
+            // before the cutting dialog opens.
+            int height = MediaInfo.Video_Height(0);
+            int width = MediaInfo.Video_Width(0);
+            this.NowProject.VideoWidth = width;
+            this.NowProject.VideoHeight = height;
                 Pause();
                 // The open lesson is placed in Global before the modal cutting dialog is shown.
                 Global.CurrentProject = NowProject;

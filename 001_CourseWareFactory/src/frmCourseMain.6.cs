@@ -1303,13 +1303,17 @@ namespace CourseWareFactory
             // 添加条件检测
             if (wmpShow.Status == VFMediaPlayerStatus.vfmpsClosed)
                 return;
-            // A 43 ms step back, also used by the Left key.
+            // A 43 ms step back, not below 0, also used by the Left key.
             if (currentPictureBox != null)
             {
                 try
                 {
                     ControlTag tag = CurrentTreeNode.Tag as ControlTag;
                     double wmpposition = tag.item.time - 43;
+                    if (wmpposition < 0)
+                    {
+                        wmpposition = 0;
+                    }
                     double wmpdura = double.Parse(wmpShow.Duration_Time().ToString());
                     if (wmpdura == 0)
                     {

@@ -118,11 +118,12 @@ namespace CourseWareFactory
                                          , MessageBoxIcon.Asterisk) == DialogResult.OK)                    
                     {
                         // Order matters. Stopping the timer halts UI updates, and isCancel makes
-                        // the worker return at its next check. The pieces listed so far are
-                        // deleted before the editor is stopped and the form closed.
+                        // the worker return at its next check, which is waited for. The pieces it
+                        // wrote are then deleted before the editor is stopped and the form closed.
                         EditDuration = 0;
                         this.timStartEditVideo.Stop();
                         isCancel = true;
+                        if (thr != null) thr.Join();
                         DeleteDurFile(outFiles);
                         veEdit.Stop();
                         this.Close();
@@ -643,12 +644,14 @@ namespace CourseWareFactory
             EditDuration = 0;
             this.timStartEditVideo.Stop();
             isCancel = true;
+            if (thr != null) thr.Join();
             DeleteDurFile(outFiles);
         }
         bool TimeRunFlag = false;
         int process = 0;
         int currentprocess = 0;
         List<string> outFiles = new List<string>();
+        System.Threading.Thread thr = null;
 
         private void timStartEditVideo_Tick(object sender, EventArgs e)
         {
@@ -666,7 +669,7 @@ namespace CourseWareFactory
             // tick shows each value. It then hands over to StartEditVideo on the UI thread, whose
             // last OnStop writes 100, and that sets off the automatic close in
             // ChangeProcess(int, string).
-            System.Threading.Thread thr = new System.Threading.Thread(() =>
+            thr = new System.Threading.Thread(() =>
             {
 
                 
@@ -746,6 +749,10 @@ namespace CourseWareFactory
                 // The pieces are deleted only after the join has written desFile. The list is then
                 // cleared, so the cleanup on close finds nothing left to delete.
                 DeleteDurFile(outFiles);
+                if (isCancel)
+                {
+                    return;
+                }
                 //加水印（头部视频的剪辑）
                 this.BeginInvoke(new Action(StartEditVideo));
             });

@@ -325,8 +325,18 @@ namespace CourseWareFactory
                 #endregion
 
                 // The copied video is always named DemonstrateRegion.wmv, whatever the source
-                // file's extension. The cover step below reads it under that name.
-                File.Copy(opdOpen.FileName.ToString(), defaultPath + @"\DemonstrateRegion.wmv");
+                // file's extension. The cover step below reads it under that name. A failed copy
+                // leaves no folder behind.
+                try
+                {
+                    File.Copy(opdOpen.FileName.ToString(), defaultPath + @"\DemonstrateRegion.wmv");
+                }
+                catch (Exception ex)
+                {
+                    Directory.Delete(defaultPath, true);
+                    MessageBox.Show("导入视频失败，原因：" + ex.Message + "  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
 
                 prj.Serialize(defaultPath + "\\" + prj.ProjectName + ".prj");
                 ProjectInfo info = new ProjectInfo();

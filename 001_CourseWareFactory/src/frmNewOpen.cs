@@ -723,13 +723,15 @@ namespace CourseWareFactory
 
         private void rdb_Screen_CheckedChanged(object sender, EventArgs e)
         {
-            // This handler also runs when the button is unchecked, and it starts the timer in both
-            // cases. Screen recording needs no file, so the timer starts at once.
+            // Screen recording needs no file, so checking the button starts the timer at once.
+            // This handler also runs when the button is unchecked, which stops the timer and
+            // shows the record button again.
             PPT_Screen_Changed(); 
             
             
-            timer_NextStep.Enabled = true;
-            IsEnabledTimerNextStep = true;
+            timer_NextStep.Enabled = rdb_Screen.Checked;
+            IsEnabledTimerNextStep = rdb_Screen.Checked;
+            btnRecord.Visible = true;
             lblWarning.Visible = false;
         }
 

@@ -197,6 +197,11 @@ namespace CourseWareFactory
                     item.LogoFont = frmEditLogoItem.LogoFont;
                     item.Text = frmEditLogoItem.LogoText;
                     item.Transparency = frmEditLogoItem.Transparency;
+                    // The label takes the new text and font first, so the head corner below is
+                    // worked out from its new size.
+                    lblLogo.Text = frmEditLogoItem.LogoText;
+                    lblLogo.ForeColor = item.LogoColor;
+                    lblLogo.Font = item.LogoFont;
 
                     #region 添加到头部视频
 
@@ -214,8 +219,6 @@ namespace CourseWareFactory
                             if (frmEditLogoItem.InHeadPosition == "左下")
                             {
                                 item.HeadX = HeadOffset;
-                                // The label's current size decides the head corner here, and it is
-                                // read before the new font is applied further down.
                                 item.HeadY = HeadHeight - lblLogo.Height - HeadOffset;
                                 if (item.HeadY < HeadOffset)
                                 {
@@ -248,9 +251,6 @@ namespace CourseWareFactory
                     }
                     #endregion
 
-                    lblLogo.Text = frmEditLogoItem.LogoText;
-                    lblLogo.ForeColor = item.LogoColor;
-                    lblLogo.Font = item.LogoFont;
                     lblLogo.BringToFront();
                 }
                 

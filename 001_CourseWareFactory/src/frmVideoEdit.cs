@@ -181,6 +181,11 @@ namespace CourseWareFactory
                 }
                 else
                 {
+                    if ((int)picBegin.Tag >= (int)picEnd.Tag)
+                    {
+                        MessageDialog.ShowMessageInfo("剪切视频段的结束时间必须大于开始时间。");
+                        return;
+                    }
                     string errorMsg = string.Empty;
                     if (!CheckClipList(CurrentClipItem, out errorMsg))
                     {

@@ -194,6 +194,11 @@ namespace CourseWareFactory.Tests
 
             // The add button puts 新章节1 at 0 after it; a double-click opens the inline editor, which renames and re-times it, then it moves up.
             Call("btnAddNode_Click");
+            // With the video paused, the Left key's step back stops at 0.
+            main.wmpShow.Play();
+            main.wmpShow.Pause();
+            Call("pbbefore_Click");
+            Assert.Equal(0, ((ControlTag)Find<TreeView>("trvDir").SelectedNode.Tag).item.time);
             Call("trvDir_NodeMouseDoubleClick", null, new TreeNodeMouseClickEventArgs(Find<TreeView>("trvDir").SelectedNode, MouseButtons.Left, 2, 0, 0));
             Assert.True(Find<Panel>("panelEditOutlineName").Visible);
             Find<TextBox>("txtOutlineName").Text = "片头";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -108,6 +109,38 @@ namespace CourseWareFactory.Tests
             finally
             {
                 start.Dispose();
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AfterRecordingAProjectFileNotYetReadableIsLoadedOnceItIs()
+        {
+            string video = Path.Combine(dir, "DemonstrateRegion.wmv");
+            Process.Start(new ProcessStartInfo("ffmpeg", "-v error -y -f lavfi -i testsrc=size=160x120:rate=10 -t 3 -c:v wmv2 \"" + video + "\"") { UseShellExecute = false }).WaitForExit();
+            string prjFile = Path.Combine(dir, name + ".prj");
+            File.WriteAllText(prjFile, "still being written");
+            frmCourseMain main = new frmCourseMain();
+            main.Refresh_ProjectList();
+            SetPersistence("frm_Main", main);
+            var errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler failed = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += failed;
+            try
+            {
+                main.NowPrjInfo = new ProjectInfo { Name = name, FullFileName = prjFile };
+                Global.Current_WmvFile = video;
+                main.RecordFullVideoTotalTime();
+                CommonFun.Sleep(500);
+                new Project { ProjectName = name, PrjType = PROJECTYPE.ScreenOnly }.Serialize(prjFile);
+                CommonFun.Sleep(1000);
+                Assert.Empty(errors);
+                Assert.Equal(prjFile, main.NowPrjInfo.FullFileName);
+                Assert.Equal(name, main.NowProject.ProjectName);
+            }
+            finally
+            {
+                Application.ThreadException -= failed;
                 main.Dispose();
             }
         }

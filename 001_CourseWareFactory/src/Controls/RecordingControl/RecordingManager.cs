@@ -28,7 +28,7 @@ namespace CourseWareFactory.Controls.RecordingControl
 
         private const int GWL_EXSTYLE = (-20);
 
-        private const int LWA_ALPHA = 0;
+        private const int LWA_ALPHA = 2;
 
 
 
