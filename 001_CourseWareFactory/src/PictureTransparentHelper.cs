@@ -85,6 +85,7 @@ namespace CourseWareFactory
             GraphicsPath g = subGraphicsPath(img);
             if (g == null) return;
             control.Region = new Region(g);
+            g.Dispose();
         }
 
         #endregion

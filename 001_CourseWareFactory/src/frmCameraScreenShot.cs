@@ -199,6 +199,7 @@ namespace CourseWareFactory
             {
 
                 MessageBox.Show("程序出现错误，原因：" + ex.Message);
+                return;
             }
             if (vc_header_preview.Status == VisioForge.Types.VFVideoCaptureStatus.Work)
             {

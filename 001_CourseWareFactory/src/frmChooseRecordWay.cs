@@ -713,9 +713,9 @@ namespace CourseWareFactory
                 prj.UpdateTime = prj.CreateTime;
                 prj.PrjType = PROJECTYPE.ScreenOnly; //业务类型“导入视频”
                 // The code is the eight-digit date followed by hour, minute, second and
-                // millisecond without zero padding. For example, 9:05:03.042 appends "95342", so
-                // the length of the code varies.
-                prj.ProjectCode = DateTime.Now.ToString("yyyyMMdd") + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + DateTime.Now.Millisecond;
+                // millisecond, zero-padded and read from one instant. For example, 9:05:03.042
+                // appends "090503042".
+                prj.ProjectCode = DateTime.Now.ToString("yyyyMMddHHmmssfff");
                 prj.ProjectName = txtProjectName.Text;
                 prj.VideoCodec = GetVideoCodec();
                 
@@ -848,10 +848,11 @@ namespace CourseWareFactory
         {
             // When no wrap has occurred, it reports true once more than OverTime ms have passed.
             // For example, a start of 1000 with OverTime 30000 first gives true at tick 31001.
+            // After the 32-bit tick count wraps, the elapsed time is counted across the wrap.
             if (tCount >= FStartCount)
                 return tCount > OverTime + FStartCount;
             else
-                return long.MaxValue - FStartCount + tCount > OverTime;
+                return (long)uint.MaxValue + 1 - FStartCount + tCount > OverTime;
         }
 
         /// <summary>

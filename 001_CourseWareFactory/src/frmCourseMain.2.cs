@@ -756,6 +756,7 @@ namespace CourseWareFactory
                 wmpShow.Stop();
                 wmpShow.Dispose();
                 panel9.Controls.Remove(frmVideoPlayer);
+                frmVideoPlayer.Dispose();
             }
             frmVideoPlayer = new frmVideoPlayer();
             frmVideoPlayer.Dock = DockStyle.Fill;
@@ -847,6 +848,7 @@ namespace CourseWareFactory
                 // drawn 5 pixels lower.
                 rect.Width += 8;
                 e.Graphics.FillRectangle(currBrush, rect);
+                currBrush.Dispose();
 
                 Font font = e.Node.NodeFont;
                 if (font == null)

@@ -219,7 +219,7 @@ namespace CourseWareFactory
                         ttTip.AutomaticDelay = 0;
                         ttTip.AutoPopDelay = 5000;
                     }
-                    ttTip.SetToolTip(currentPictureBox, txtOutlineName.Text + "\r\n" + tag + "（点击新增章节）");
+                    ttTip.SetToolTip(currentPictureBox, frmNodeProp.frm_NodeProp.NodeName + "\r\n" + tag + "（点击新增章节）");
 
                     ChangedFlag = true;
                 }

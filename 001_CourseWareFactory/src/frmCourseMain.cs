@@ -385,7 +385,7 @@ namespace CourseWareFactory
             {
                 _PropertyInfo.SetValue(control, true, null);
 
-                if (control.HasChildren) this.SearchControl(control); else { break; }
+                if (control.HasChildren) this.SearchControl(control); else { continue; }
             }
         }
 

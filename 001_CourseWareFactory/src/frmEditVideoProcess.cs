@@ -798,6 +798,7 @@ namespace CourseWareFactory
             p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             p.Start();
             p.WaitForExit();
+            p.Dispose();
         }
 
         /// <summary>
@@ -819,6 +820,7 @@ namespace CourseWareFactory
             p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             p.Start();
             p.WaitForExit();
+            p.Dispose();
         }
 
         /// <summary>

@@ -57,13 +57,13 @@ namespace CourseWareFactory
         {
             if (tCount >= FStartCount)
             {
-                // If the current tick count is below the start, the expression is about
-                // long.MaxValue and always exceeds the limit, so it counts as timed out. For
-                // example, start 1000 and now 500 gives roughly 9.2e18, which is more than 30000.
+                // If the current tick count is below the start, the 32-bit tick count has wrapped,
+                // and the elapsed time is counted across the wrap. For example, start
+                // 2147483000 and now -2147483000 gives 1296.
                 return (tCount > OverTime + FStartCount);
             }
             else
-                return (long.MaxValue - FStartCount + tCount) > OverTime;
+                return ((long)uint.MaxValue + 1 - FStartCount + tCount) > OverTime;
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace CourseWareFactory
                 string projectName = Path.GetFileName(opdOpen.FileName);
                 // Cuts the name at the first ".wmv". For example, "lesson.wmv" becomes "lesson"
                 // and "a.wmv.b.wmv" becomes "a". A name that begins with ".wmv" is left unchanged.
-                if (projectName.IndexOf(".wmv") > 0)
+                if (projectName.ToLower().IndexOf(".wmv") > 0)
                 {
                     projectName = projectName.Substring(0, projectName.ToLower().IndexOf(".wmv"));
                 }
@@ -269,9 +269,9 @@ namespace CourseWareFactory
                 prj.CreateTime = DateTime.Now;
                 prj.UpdateTime = prj.CreateTime;
                 prj.PrjType = PROJECTYPE.ScreenOnly;
-                // Time parts are appended without zero padding. For example, 9:05:07.042 appends
-                // "9", "5", "7" and "42", which gives "957" plus "42" after the date.
-                prj.ProjectCode = DateTime.Now.ToString("yyyyMMdd") + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + DateTime.Now.Millisecond;
+                // Time parts are appended zero-padded. For example, 9:05:07.042 appends "09", "05",
+                // "07" and "042", which gives "090507042" after the date.
+                prj.ProjectCode = DateTime.Now.ToString("yyyyMMddHHmmssfff");
 
                 prj.IsVisibleDirInfo = true;
                 prj.IsVisibleHeadImage = true;
@@ -408,7 +408,7 @@ namespace CourseWareFactory
             prj.CreateTime = DateTime.Now;
             prj.UpdateTime = prj.CreateTime;
             prj.PrjType = PROJECTYPE.ScreenOnly;
-            prj.ProjectCode = DateTime.Now.ToString("yyyyMMdd") + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + DateTime.Now.Millisecond;
+            prj.ProjectCode = DateTime.Now.ToString("yyyyMMddHHmmssfff");
             prj.ProjectName = txtProjectName.Text;
             prj.VideoCodec = GetVideoCodec();
 

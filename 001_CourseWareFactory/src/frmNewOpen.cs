@@ -748,7 +748,7 @@ namespace CourseWareFactory
                 string filename = Path.GetFileName(opdOpen.FileName);
                 // "> 0" leaves a name that begins with the extension untouched; only a proper
                 // suffix is cut, e.g. "intro.wmv" becomes "intro".
-                if (filename.IndexOf(".wmv") > 0)
+                if (filename.ToLower().IndexOf(".wmv") > 0)
                 {
                     filename = filename.Substring(0, filename.ToLower().IndexOf(".wmv"));
                 }

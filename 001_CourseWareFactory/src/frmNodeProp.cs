@@ -219,7 +219,7 @@ namespace CourseWareFactory
             double fw = tim - n * 1000;
             if (fw.ToString().Length < 3)
             {
-                waa = "0" + fw.ToString("0");
+                waa = "0" + fw.ToString("00");
             }
             tim = tim / 1000;
             int s = tim % 60;

@@ -162,10 +162,12 @@ namespace CourseWareFactory
             prbUploadProcess.Value = 0;
             prbUploadProcess.Visible = false;
             // Each click builds a new 8000 ms timer. Its tick re-enables both upload buttons, so a
-            // new start or stop is refused for about 8 seconds.
+            // new start or stop is refused for about 8 seconds. It starts at once, so the buttons
+            // also come back after a check below refuses the click.
             time = new Timer();
             time.Interval = 8000;
             time.Tick += new EventHandler(time_Tick);
+            time.Start();
             try
             {
                 //从项目中获取课程编码,视频编码和文件编号

@@ -653,6 +653,8 @@ namespace CourseWareFactory
             Pen penBlue = new Pen(Color.Blue, 2);
             penBlue.DashStyle = DashStyle.Dash;
             g.DrawRectangle(penBlue, 1, 1, CurrentControl.Width - 2, CurrentControl.Height - 2);
+            penBlue.Dispose();
+            g.Dispose();
         }
 
         //水印文本鼠标按下

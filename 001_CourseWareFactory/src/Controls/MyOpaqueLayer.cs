@@ -78,6 +78,8 @@ namespace CourseWareFactory.Controls
                 localHeight);
             e.Graphics.FillRectangle(localBrush, 0, 0, localWidth,
                 localHeight);
+            localPen.Dispose();
+            localBrush.Dispose();
         }
 
         protected override CreateParams CreateParams

@@ -140,7 +140,7 @@ namespace CourseWareFactory.Controls.NewOpen
             prj.CreateTime = DateTime.Now;
             prj.UpdateTime = prj.CreateTime;
             prj.PrjType = PROJECTYPE.ScreenOnly;
-            prj.ProjectCode = DateTime.Now.ToString("yyyyMMdd") + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + DateTime.Now.Millisecond;
+            prj.ProjectCode = DateTime.Now.ToString("yyyyMMddHHmmssfff");
             prj.IsVisibleDirInfo = true;
             prj.IsVisibleHeadImage = true;
             prj.ProjectName = projectName;

@@ -44,7 +44,7 @@ namespace CourseWareFactory.Controls.RecordingControl
             // Anchors the panel 10 px in from the bottom-right of the primary screen's working
             // area, so it sits above the taskbar. For example, a 1920x1040 working area and a
             // 76x60 form give (1834, 970).
-            Point point = new Point(Screen.PrimaryScreen.WorkingArea.Width - this.Width - 10, Screen.PrimaryScreen.WorkingArea.Height - this.Height - 10);
+            Point point = new Point(Screen.PrimaryScreen.WorkingArea.Right - this.Width - 10, Screen.PrimaryScreen.WorkingArea.Bottom - this.Height - 10);
             this.Location = point;
 
             // These public aliases stay null until Load has run, so callers must not touch them
@@ -92,10 +92,10 @@ namespace CourseWareFactory.Controls.RecordingControl
         {
             uint winExStyle = GetWindowLong(this.Handle, GWL_EXSTYLE);
 
-            // This writes only these two flags, replacing the existing extended style.
+            // These two flags are added to the existing extended style.
             // WS_EX_TRANSPARENT lets mouse input fall through to the windows beneath, so the
             // buttons stop receiving clicks after this call.
-            SetWindowLong(this.Handle, GWL_EXSTYLE, (uint)(WS_EX_LAYERED | WS_EX_TRANSPARENT));
+            SetWindowLong(this.Handle, GWL_EXSTYLE, winExStyle | WS_EX_LAYERED | WS_EX_TRANSPARENT);
 
             SetLayeredWindowAttributes(this.Handle, 0, 100, LWA_ALPHA);
 
