@@ -1327,8 +1327,9 @@ namespace CourseWareFactory
                     else
                     {
                         MessageBox.Show("数据错误，无法保存  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        // The file is not written on this path. NowProject is left holding the
-                        // partly rebuilt copy.
+                        // The file is not written on this path, and NowProject goes back to the
+                        // project it held before the save.
+                        NowProject = newProjectInfo;
                         return false;
                     }
 

@@ -595,6 +595,8 @@ namespace CourseWareFactory
                     Bitmap ResizedHead = OceanSoft.Framework.ImageUtil.ResizeImage(tempHead, 320, 240, true);
                     using (FileStream headStream = File.Create(headFile))
                         ResizedHead.Save(headStream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    ResizedHead.Dispose();
+                    tempHead.Dispose();
                     Image backImage;
                     // A copy of the saved photo is read back and the file closed, so the picture
                     // box does not hold a lock on head.jpg and a later import can delete it.

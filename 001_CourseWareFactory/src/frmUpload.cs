@@ -824,7 +824,7 @@ namespace CourseWareFactory
                 // whose ModelType decides which file and outline checks the upload runs.
                 lblRecordModel.Text = frmModelPreview.frm_ModelPreview.Record_Model.ModelTitle;
                 RecordModel model = SysPersistence.frm_Main.NowModel;
-                SysPersistence.frm_Main.NowProject.ModelName = model.ModelName;
+                SysPersistence.frm_Main.NowProject.ModelName = frmModelPreview.frm_ModelPreview.Record_Model.ModelName;
                 if (model != null)
                 {
                     model.ModelTitle = frmModelPreview.frm_ModelPreview.Record_Model.ModelTitle;

@@ -57,10 +57,10 @@ namespace CourseWareFactory
                         Directory.CreateDirectory(strFolder);
                     }
 
-                    // The name is built from the current date and time parts without padding.
-                    // File.Copy is called without overwrite, so an existing file of that name
-                    // throws, and the catch then reports it and returns.
-                    strNewPicFile = strFolder + DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + Path.GetExtension(frmNewLogoItem.PictureFile);
+                    // The name is built from the current date and time, zero-padded. File.Copy is
+                    // called without overwrite, so an existing file of that name throws, and the
+                    // catch then reports it and returns.
+                    strNewPicFile = strFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + Path.GetExtension(frmNewLogoItem.PictureFile);
                     File.Copy(frmNewLogoItem.PictureFile, strNewPicFile);
                     item.PicFileName = strNewPicFile;
                 }
