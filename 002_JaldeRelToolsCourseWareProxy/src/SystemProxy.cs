@@ -67,7 +67,7 @@ namespace JaldeRel.Tools.CourseWareProxy
         /// </summary>
         public void Dispose()
         {
-            CloseProxy();
+            CloseProxy(true);
         }
 
         /// <summary>

@@ -61,9 +61,9 @@ namespace JaldeRel.Tools.CourseWareProxy
        
         private static string ReadString(string section, string key, string def)
         {
-            System.Text.StringBuilder tmpReturnString = new System.Text.StringBuilder(100);
+            System.Text.StringBuilder tmpReturnString = new System.Text.StringBuilder(1024);
             string iniFilePath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\星辰教育\\课件录制工具\\app.ini";
-            try { GetPrivateProfileString(section, key, def, tmpReturnString, 100, iniFilePath); }
+            try { GetPrivateProfileString(section, key, def, tmpReturnString, 1024, iniFilePath); }
             catch { }
             return tmpReturnString.ToString();
         }
@@ -90,8 +90,8 @@ namespace JaldeRel.Tools.CourseWareProxy
         /// </summary>
         public static string ReadRootUserCountPath(string section, string key, string def)
         {
-            System.Text.StringBuilder tmpReturnString = new System.Text.StringBuilder(100);
-            try { GetPrivateProfileString(section, key, def, tmpReturnString, 100, Application.StartupPath + "\\app.ini"); }
+            System.Text.StringBuilder tmpReturnString = new System.Text.StringBuilder(1024);
+            try { GetPrivateProfileString(section, key, def, tmpReturnString, 1024, Application.StartupPath + "\\app.ini"); }
             catch { return def; }
             return tmpReturnString.ToString();
         }

@@ -10,8 +10,15 @@ using Xunit;
 
 namespace CourseWareFactory.Tests
 {
-    public class ProxyTests
+    public class ProxyTests : IClassFixture<ServiceStandInFixture>
     {
+        readonly ServiceStandInFixture server;
+
+        public ProxyTests(ServiceStandInFixture server)
+        {
+            this.server = server;
+        }
+
         [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
         class UploadedFilesService : ICourseService
         {
@@ -58,6 +65,30 @@ namespace CourseWareFactory.Tests
             {
                 host.Close();
             }
+        }
+
+        [Fact]
+        public void ProxiesMadeWithoutAutoCloseCloseTheirChannelWhenDisposed()
+        {
+            var course = new CourseProxy("Course_Http", server.Address("CourseService.svc"), false);
+            var user = new UserProxy("User_Http", server.Address("UserService.svc"), false);
+            var system = new SystemProxy("System_Http", server.Address("SystemService.svc"), false);
+            var upload = new UploadProxy("Upload_Http", server.Address("RecordingUploadService.svc"), false);
+            using (course)
+            using (user)
+            using (system)
+            using (upload)
+            {
+                Assert.True(course.ServiceIsStart());
+                UserContext context = user.Login("proxy", "secret", null).Context;
+                Assert.NotNull(system.GetMembershipScope("proxy", context));
+                Assert.True(upload.ServiceIsStart());
+                Assert.Equal(CommunicationState.Opened, course.State);
+            }
+            Assert.Equal(CommunicationState.Closed, course.State);
+            Assert.Equal(CommunicationState.Closed, user.State);
+            Assert.Equal(CommunicationState.Closed, system.State);
+            Assert.Equal(CommunicationState.Closed, upload.State);
         }
     }
 }
