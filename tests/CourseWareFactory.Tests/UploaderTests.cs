@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using JaldeRel.Tools.CourseWareProxy;
 using OceanSoft.ServiceCenter.Contracts;
 using Xunit;
@@ -49,6 +51,13 @@ namespace CourseWareFactory.Tests
                 string stored = Path.Combine(server.Storage, "课件", "RecordingCourse", "C001_" + context.UserID, file.FileName);
                 Assert.Equal(data, File.ReadAllBytes(stored));
                 Assert.Equal(0, uploader.CheckFile(configKey, file, context));
+
+                // A chunk the server cannot take is reported to the caller, not sent again.
+                var listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                AppGlobal.DynamicUrl = "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                Assert.ThrowsAny<Exception>(() => new HttpWebRequestUploader().StartUpload(configKey, file, context));
             }
             finally
             {
