@@ -12,7 +12,7 @@ namespace CourseWareFactory {
     /// <summary>
     /// 全局变量和方法
     /// </summary>
-    public class Global {
+    public partial class Global {
         #region 对象
 
         /// <summary>

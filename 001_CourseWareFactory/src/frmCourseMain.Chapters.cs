@@ -200,7 +200,7 @@ namespace CourseWareFactory
                     if (File.Exists(NowPrjInfo.FullFileName) == false) return;
 
                     Project prj = Project.UnSerialize(NowPrjInfo.FullFileName);
-                    ProjectInfo prjInfo = Global_.CalcuPrj(NowPrjInfo.FullFileName, ref prj);
+                    ProjectInfo prjInfo = Global.CalcuPrj(NowPrjInfo.FullFileName, ref prj);
                     if (prjInfo == null) return;
                     NowPrjInfo = prjInfo;
                     NowProject = prj;

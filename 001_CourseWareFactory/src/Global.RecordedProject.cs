@@ -7,7 +7,7 @@ namespace CourseWareFactory
     /// <summary>
     /// 录制完成后的课件处理
     /// </summary>
-    public static class Global_
+    public partial class Global
     {
         /// <summary>
         /// 录制完成后按视频长度计算学时并保存课件，返回课件在历史列表中的信息；
