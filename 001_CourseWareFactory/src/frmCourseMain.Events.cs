@@ -148,7 +148,7 @@ namespace CourseWareFactory
                             Thread.Sleep(100);
 
                             if (ts == null)
-                                ts = new ThreadStart(this.ddd); 
+                                ts = new ThreadStart(this.SeekToSelectedNodeTime); 
 
                             thOne = new Thread(ts);
                             thOne.Start();
@@ -248,19 +248,19 @@ namespace CourseWareFactory
 
         private void timerPlayTimeSettingDescription_Tick(object sender, EventArgs e)
         {
-            // The label is flipped on ticks while tempCount runs 0 to 6, which is seven flips. On
-            // the eighth tick the timer stops, the label is left visible and the counter resets
-            // for the next run.
-            if (tempCount > 6)
+            // The label is flipped on ticks while descriptionBlinkCount runs 0 to 6, which is
+            // seven flips. On the eighth tick the timer stops, the label is left visible and the
+            // counter resets for the next run.
+            if (descriptionBlinkCount > 6)
             {
                 timerPlayTimeSettingDescription.Enabled = false;
                 lblPlayTimeSettingDescription.Visible = true;
-                tempCount = 0;
+                descriptionBlinkCount = 0;
             }
             else
             {
                 lblPlayTimeSettingDescription.Visible = !lblPlayTimeSettingDescription.Visible;
-                tempCount++;
+                descriptionBlinkCount++;
             }
 
         }
@@ -457,21 +457,21 @@ namespace CourseWareFactory
         #region NotifyIcon事件
         private void timer_Notify_Tick(object sender, EventArgs e)
         {
-            // While recording is paused, flag is forced false so every tick takes the else branch.
-            // The icon then stays on recordingIco2 instead of blinking.
+            // While recording is paused, notifyIconBlinkOn is forced false so every tick takes the
+            // else branch. The icon then stays on recordingIco2 instead of blinking.
             if (SysPersistence.IsRecordPause)
             {
-                flag = false;
+                notifyIconBlinkOn = false;
             }
-            if (flag == true)
+            if (notifyIconBlinkOn == true)
             {
                 this.notifyIcon1.Icon = CourseWareFactory.Properties.Resources.recordingIco1;
-                flag = false;
+                notifyIconBlinkOn = false;
             }
             else
             {
                 this.notifyIcon1.Icon = CourseWareFactory.Properties.Resources.recordingIco2;
-                flag = true;
+                notifyIconBlinkOn = true;
             }
             // If the timer has been switched off, the icon settles on recordingIco2, the same icon
             // used for the paused state.
@@ -558,7 +558,7 @@ namespace CourseWareFactory
         /// </summary>
         private void toolStripPause_Click(object sender, EventArgs e)
         {
-            SysPersistence.UC_CreateCourse.BeginPlay();
+            SysPersistence.UC_CreateCourse.PauseOrResumeRecording();
         }
 
         #endregion

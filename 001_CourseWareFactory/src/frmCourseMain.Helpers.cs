@@ -9,7 +9,7 @@ namespace CourseWareFactory
         /// <summary>
         /// 选中章节后，把播放器定位到该章节的时间点（在线程中启动，回到界面线程执行）
         /// </summary>
-        private void ddd()
+        private void SeekToSelectedNodeTime()
         {
             TreeNode node = CurrentTreeNode;
             if (node == null) return;

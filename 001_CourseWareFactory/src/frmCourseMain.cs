@@ -50,7 +50,7 @@ namespace CourseWareFactory
         /// <summary>
         /// 全屏播放音视频组件
         /// </summary>
-        public frmVideoPlayer frmVideoPlayer1 = null;
+        public frmVideoPlayer fullScreenPlayer = null;
 
         /// <summary>
         /// 鼠标左键点击所在的位置
@@ -124,18 +124,18 @@ namespace CourseWareFactory
 
         public void ClosefullForm()
         {
-            if (frmVideoPlayer1 != null)
+            if (fullScreenPlayer != null)
             {
                 // Status and position are read before Stop, so the values carried back are those
                 // of the full-screen player while it was still running.
-                var num1 = frmVideoPlayer1.WmpShow.Status == VFMediaPlayerStatus.Playing;
-                var num = frmVideoPlayer1.WmpShow.Position_Get_Time();
-                frmVideoPlayer1.Stop();
-                wmpShow.Position_Set_Time(num);
+                var wasPlaying = fullScreenPlayer.WmpShow.Status == VFMediaPlayerStatus.Playing;
+                var position = fullScreenPlayer.WmpShow.Position_Get_Time();
+                fullScreenPlayer.Stop();
+                wmpShow.Position_Set_Time(position);
                 // Volume flows back from the full-screen player to the embedded one so a change
                 // made in full screen is kept.
-                frmVideoPlayer.SetVolume(frmVideoPlayer1.Volume);
-                if (num1)
+                frmVideoPlayer.SetVolume(fullScreenPlayer.Volume);
+                if (wasPlaying)
                 {
                     Resume();
                 }
@@ -144,8 +144,8 @@ namespace CourseWareFactory
             }
             // The reference is cleared so the next OpenfullForm builds a new player. fullForm
             // itself is kept and reused.
-            frmVideoPlayer1.DisposeContent();
-            frmVideoPlayer1 = null;
+            fullScreenPlayer.DisposeContent();
+            fullScreenPlayer = null;
             fullForm.Close();
             frmVideoPlayer.exit(); //轨道大小置零
             
@@ -153,22 +153,22 @@ namespace CourseWareFactory
 
         public void OpenfullForm()
         {
-            var num = frmVideoPlayer.Volume;
+            var volume = frmVideoPlayer.Volume;
             // Volume and play state are captured before this.Pause() changes the status, then
             // handed to the full-screen player so it starts at the same time, volume and playing
             // state.
-            var num1 = wmpShow.Status == VFMediaPlayerStatus.Playing;
+            var wasPlaying = wmpShow.Status == VFMediaPlayerStatus.Playing;
             fullForm.WindowState = FormWindowState.Maximized;
             fullForm.FormBorderStyle = FormBorderStyle.None;
             this.Pause();
             // The full-screen player is created with the embedded player's current time, the
             // playing flag and the volume, so it can continue from the same point.
-            frmVideoPlayer1 = new frmVideoPlayer(wmpShow.Position_Get_Time(), true, num1, num);
-            frmVideoPlayer1.Dock = DockStyle.Fill;
+            fullScreenPlayer = new frmVideoPlayer(wmpShow.Position_Get_Time(), true, wasPlaying, volume);
+            fullScreenPlayer.Dock = DockStyle.Fill;
             // fullForm is reused across openings, so the previous player is removed before the new
             // one is added.
             fullForm.Controls.Clear();
-            fullForm.Controls.Add(frmVideoPlayer1);
+            fullForm.Controls.Add(fullScreenPlayer);
             // ShowDialog is modal and returns only when fullForm is closed, by ClosefullForm or
             // the WM_HOTKEY branch in WndProc.
             fullForm.ShowDialog();
@@ -184,24 +184,24 @@ namespace CourseWareFactory
                 // ClosefullForm, so keep the two in step. The message then falls through to
                 // base.WndProc.
                 case 0x0312:
-                    if (frmVideoPlayer1 != null)
+                    if (fullScreenPlayer != null)
                     {
                         // Read the play state and position before Stop, so the embedded player
                         // resumes from where full screen was, in the same playing or paused state
                         // and at the same volume.
-                        var num1 = frmVideoPlayer1.WmpShow.Status == VFMediaPlayerStatus.Playing;
-                        var num = frmVideoPlayer1.WmpShow.Position_Get_Time();
-                        frmVideoPlayer1.Stop();
-                        wmpShow.Position_Set_Time(num);
-                        frmVideoPlayer.SetVolume(frmVideoPlayer1.Volume);
-                        if (num1)
+                        var wasPlaying = fullScreenPlayer.WmpShow.Status == VFMediaPlayerStatus.Playing;
+                        var position = fullScreenPlayer.WmpShow.Position_Get_Time();
+                        fullScreenPlayer.Stop();
+                        wmpShow.Position_Set_Time(position);
+                        frmVideoPlayer.SetVolume(fullScreenPlayer.Volume);
+                        if (wasPlaying)
                         {
                             Resume();
                         }
                         else
                             Pause();
-                        frmVideoPlayer1.DisposeContent();
-                        frmVideoPlayer1 = null;
+                        fullScreenPlayer.DisposeContent();
+                        fullScreenPlayer = null;
                         fullForm.Close();
                         frmVideoPlayer.exit(); //轨道大小置零
                     }
@@ -533,8 +533,8 @@ namespace CourseWareFactory
         object lock_obj = new object();
 
         bool mutechanged = false;
-        int tempCount = 0;//计数用
-        bool flag = false;
+        int descriptionBlinkCount = 0;//计数用
+        bool notifyIconBlinkOn = false;
         private List<EntityItem> LearningList = new List<EntityItem>();
         private List<EntityItem> TestingList = new List<EntityItem>();
 

@@ -13,7 +13,7 @@ namespace CourseWareFactory
         /// <summary>
         /// 正在编辑的水印项（新增时为null）
         /// </summary>
-        public LogoItem logItem = null;
+        public LogoItem logoItem = null;
 
         public frmPictureLogoItem()
         {

@@ -12,7 +12,7 @@ namespace CourseWareFactory
         /// <summary>
         /// 正在编辑的水印项（新增时为null）
         /// </summary>
-        public LogoItem logItem = null;
+        public LogoItem logoItem = null;
 
         private Font logoFont = new Font("宋体", 12F);
         private Color logoColor = Color.Red;

@@ -183,7 +183,7 @@ namespace CourseWareFactory
                 frmEditLogoItem.EndTime = item.EndTime;
                 frmEditLogoItem.FullVideoFlag = item.FullVideoFlag;
                 frmEditLogoItem.Transparency = item.Transparency;
-                frmEditLogoItem.logItem = item;
+                frmEditLogoItem.logoItem = item;
 
                 frmEditLogoItem.ShowInHeadVideo = item.ShowInHeadVideo;
                 frmEditLogoItem.InHeadPosition = item.InHeadPosition;
@@ -278,7 +278,7 @@ namespace CourseWareFactory
                 frmEditLogoItem.EndTime = item.EndTime;
                 frmEditLogoItem.FullVideoFlag = item.FullVideoFlag;
                 frmEditLogoItem.PictureFile = item.PicFileName;
-                frmEditLogoItem.logItem = item;
+                frmEditLogoItem.logoItem = item;
  
                 frmEditLogoItem.ShowInHeadVideo = item.ShowInHeadVideo;
                 frmEditLogoItem.InHeadPosition = item.InHeadPosition;

@@ -82,12 +82,12 @@ namespace CourseWareFactory.Tests
                 Assert.False(start.Visible);
 
                 CommonFun.Sleep(2000);
-                page.BeginPlay();
+                page.PauseOrResumeRecording();
                 recorded.Stop();
                 Assert.Equal("PAUSE", page._RecordStatus.ToString());
                 Assert.True((bool)Persistence("IsRecordPause").GetValue(null));
                 CommonFun.Sleep(2000);
-                page.BeginPlay();
+                page.PauseOrResumeRecording();
                 recorded.Start();
                 CommonFun.Sleep(2000);
                 recorded.Stop();

@@ -566,9 +566,9 @@ namespace CourseWareFactory.Controls
         /// <param name="e">系统参数</param>
         private void btnVideoMax_Click(object sender, EventArgs e)
         {
-            // A null frmVideoPlayer1 on the main form selects opening the full-screen player;
+            // A null fullScreenPlayer on the main form selects opening the full-screen player;
             // otherwise it is closed.
-            if (SysPersistence.frm_Main.frmVideoPlayer1 == null)
+            if (SysPersistence.frm_Main.fullScreenPlayer == null)
             {
                 SysPersistence.frm_Main.OpenfullForm();
             }
@@ -683,7 +683,7 @@ namespace CourseWareFactory.Controls
         {
             // The same null check as the click handler decides between the full-screen and
             // exit-full-screen hover images.
-            if (SysPersistence.frm_Main.frmVideoPlayer1 == null)
+            if (SysPersistence.frm_Main.fullScreenPlayer == null)
             {
                 this.VideoMax.Image = CourseWareFactory.Properties.Resources.全屏选中;
             }
@@ -695,7 +695,7 @@ namespace CourseWareFactory.Controls
 
         private void VideoMax_MouseLeave(object sender, EventArgs e)
         {
-            if (SysPersistence.frm_Main.frmVideoPlayer1 == null)
+            if (SysPersistence.frm_Main.fullScreenPlayer == null)
             {
                 this.VideoMax.Image = CourseWareFactory.Properties.Resources.全屏icon;
             }

@@ -210,7 +210,7 @@ namespace CourseWareFactory.Controls.NewOpen
             SysPersistence.frm_Main.ShowOrUpdateNotifyIco();
 
             recordingManager = new RecordingManager();
-            recordingManager.RecordPauseHandler += delegate { BeginPlay(); };
+            recordingManager.RecordPauseHandler += delegate { PauseOrResumeRecording(); };
             recordingManager.RecordOKHandler += delegate { StopAndCreateProject(); };
             recordingManager.Show();
         }
@@ -218,7 +218,7 @@ namespace CourseWareFactory.Controls.NewOpen
         /// <summary>
         /// 暂停或继续录制
         /// </summary>
-        public void BeginPlay()
+        public void PauseOrResumeRecording()
         {
             if (_RecordStatus == RecordStatus.RECORDING)
             {
