@@ -144,9 +144,9 @@ namespace CourseWareFactory
             {
                 seconds = 0;
             }
-            // A marker at GlobalTimeLineWidth - HT_TOPRIGHT reports the full duration instead of
-            // the rounded value.
-            if (pointx == (GlobalTimeLineWidth - HT_TOPRIGHT))
+            // A marker at GlobalTimeLineWidth - 14 (the marker width) reports the full duration
+            // instead of the rounded value.
+            if (pointx == (GlobalTimeLineWidth - 14))
             {
                 seconds = Convert.ToInt32(duration);
             }

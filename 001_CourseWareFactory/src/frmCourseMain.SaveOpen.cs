@@ -628,7 +628,7 @@ namespace CourseWareFactory
                     timerPlayTimeSettingDescription.Enabled = true;
 
                     pnlTimePot.Visible = true;
-                    btnVideoMax.Top = pnlTimePot.Top - HT_BOTTOM;
+                    btnVideoMax.Top = pnlTimePot.Top - 15;
                     Play(item.time);
                 }
             }

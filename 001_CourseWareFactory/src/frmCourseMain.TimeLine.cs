@@ -710,22 +710,22 @@ namespace CourseWareFactory
                         tmpPb.MouseMove += new MouseEventHandler(pb_MouseMove);
                         tmpPb.BackgroundImage = Properties.Resources.TimelineWhite;
                         tmpPb.BackgroundImageLayout = ImageLayout.Center;
-                        int local = 0;
+                        int locationX = 0;
                         try
                         {
                             // If the conversion throws, the marker stays at 0.
-                            local = Convert.ToInt32(pblocationScale * GlobalTimeLineWidth);
+                            locationX = Convert.ToInt32(pblocationScale * GlobalTimeLineWidth);
                         }
                         catch (Exception)
                         {
                         }
                         //图片显示不正确的BUG
-                        if (local > GlobalTimeLineWidth)
+                        if (locationX > GlobalTimeLineWidth)
                         {
-                            local = GlobalTimeLineWidth;
+                            locationX = GlobalTimeLineWidth;
                         }
-                        tmpPb.Location = new Point(local, 0);
-                        tmpPb.Size = new Size(HT_TOPRIGHT, 16);
+                        tmpPb.Location = new Point(locationX, 0);
+                        tmpPb.Size = new Size(14, 16);
                         tmpPb.BringToFront();
                         lstPictureBox.Add(tmpPb);
                         panelTimeLine.Controls.Add(tmpPb);
@@ -761,7 +761,7 @@ namespace CourseWareFactory
                     {
                         tmpPb.Location = new Point(Convert.ToInt32(pblocationScale * GlobalTimeLineWidth), 0);
                     }
-                    tmpPb.Size = new Size(HT_TOPRIGHT, 16);
+                    tmpPb.Size = new Size(14, 16);
                     tmpPb.BringToFront();
                     lstPictureBox.Add(tmpPb);
                     panelTimeLine.Controls.Add(tmpPb);
@@ -823,7 +823,7 @@ namespace CourseWareFactory
                 {
                     wmpposition = 0;
                 }
-                if ((sender as Control).Location.X == GlobalTimeLineWidth - HT_TOPRIGHT)
+                if ((sender as Control).Location.X == GlobalTimeLineWidth - 14)
                 {
                     wmpposition = Convert.ToInt32(wmpdura);// 将计算之后的小数处理为整型值
                 }
@@ -883,9 +883,9 @@ namespace CourseWareFactory
                 {
                     wmpposition = 0;
                 }
-                // A marker at its rightmost stop (width minus HT_TOPRIGHT) takes the full
+                // A marker at its rightmost stop (width minus the 14-pixel marker) takes the full
                 // duration, and no computed time is allowed past the duration.
-                if (cPictureBox.Location.X == GlobalTimeLineWidth - HT_TOPRIGHT)
+                if (cPictureBox.Location.X == GlobalTimeLineWidth - 14)
                 {
                     wmpposition = Convert.ToInt32(wmpdura);// 将计算之后的小数处理为整型值
                 }

@@ -293,36 +293,36 @@ namespace CourseWareFactory
             #region 画最左边播放线
             PictureBox picture = new PictureBox();
             picture.BackColor = Color.White;
-            picture.Location = new System.Drawing.Point(8, HT_RIGHT);
+            picture.Location = new System.Drawing.Point(8, 11);
             picture.Width = 1;
             picture.Enabled = false;   //设置为false，可以点击穿透过去
-            picture.Height = HT_BOTTOM;
+            picture.Height = 15;
 
             this.panelTimeLine.Controls.Add(picture);
             #endregion
 
             // The width left after the 8-pixel left margin is split by integer division into the
             // spacing between ticks, so any remainder is dropped.
-            int mod = (panelTimeLine.Width - 8) / 5 / HT_LEFT;
+            int spacing = (panelTimeLine.Width - 8) / 5 / 10;
             
             // Ticks run from 1 to 50. Position 0 is the line drawn above at x = 8.
             for (int i = 1; i < 51; i++)
             {
                 PictureBox picture2 = new PictureBox();
                 picture2.BackColor = Color.White;
-                picture2.Location = new Point(i * mod + 8, HT_RIGHT);
+                picture2.Location = new Point(i * spacing + 8, 11);
                 picture2.Width = 1;
                 picture2.Enabled = false;   //设置为false，可以点击穿透过去
                 // A tick gets the tallest height when i/10 as a double equals the integer quotient
-                // i/HT_LEFT. Any other multiple of 5 gets height HT_LEFT, and every other tick is
+                // i/10. Any other multiple of 5 gets height 10, and every other tick is
                 // 5 pixels tall.
-                if (double.Parse((double.Parse(i.ToString()) / 10).ToString()) == Math.Abs(i / HT_LEFT))
+                if ((double)i / 10 == Math.Abs(i / 10))
                 {
-                    picture2.Height = HT_BOTTOM;
+                    picture2.Height = 15;
                 }   
                 else if (double.Parse((double.Parse(i.ToString()) / 5).ToString()) == Math.Abs(i / 5))
                 {
-                    picture2.Height = HT_LEFT;
+                    picture2.Height = 10;
                 }
                 else
                 {
@@ -330,10 +330,10 @@ namespace CourseWareFactory
                 }
                 this.panelTimeLine.Controls.Add(picture2);
             }
-            // 50 ticks at spacing mod cover mod * 50 pixels. At a spacing of 4 that is 200 pixels.
-            // panel6 then takes the width that is left, less HT_TOPRIGHT.
-            GlobalTimeLineWidth = mod * 50;
-            panel6.Width = panelTimeLine.Width - GlobalTimeLineWidth - HT_TOPRIGHT;
+            // 50 ticks at that spacing cover spacing * 50 pixels. At a spacing of 4 that is 200 pixels.
+            // panel6 then takes the width that is left, less 14.
+            GlobalTimeLineWidth = spacing * 50;
+            panel6.Width = panelTimeLine.Width - GlobalTimeLineWidth - 14;
         }
 
         /// <summary>
@@ -436,8 +436,8 @@ namespace CourseWareFactory
                 {
                     Label lbl = tag.label;
                     lbl.Location = node.Bounds.Location;
-                    // The label sits HT_BOTTOM pixels to the right of the node's text.
-                    lbl.Left = node.Bounds.Left + node.Bounds.Width + HT_BOTTOM;
+                    // The label sits 15 pixels to the right of the node's text.
+                    lbl.Left = node.Bounds.Left + node.Bounds.Width + 15;
                     // Labels of nodes inside a collapsed parent are hidden.
                     lbl.Visible = node.IsVisible;
                 }
@@ -795,8 +795,8 @@ namespace CourseWareFactory
         /// </summary>
         private void Prev()
         {
-            // The position moves by HT_LEFT seconds.
-            wmpShow.Position_Set_Time(wmpShow.Position_Get_Time() - HT_LEFT * 1000);
+            // The position moves by 10 seconds.
+            wmpShow.Position_Set_Time(wmpShow.Position_Get_Time() - 10 * 1000);
         }
 
         /// <summary>
@@ -804,7 +804,7 @@ namespace CourseWareFactory
         /// </summary>
         private void Next()
         {
-            wmpShow.Position_Set_Time(wmpShow.Position_Get_Time() + HT_LEFT * 1000);
+            wmpShow.Position_Set_Time(wmpShow.Position_Get_Time() + 10 * 1000);
         }
 
         private void Play(int pos)

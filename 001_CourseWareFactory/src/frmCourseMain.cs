@@ -218,16 +218,16 @@ namespace CourseWareFactory
                 var x = Msg.LParam.ToInt32() & 0xffff;
                 var y = Msg.LParam.ToInt32() >> 16;
                 // The tests run in order, so a corner zone wins over an edge. Grip sizes are 18 px
-                // bottom-right, HT_TOP (12) px for the two left corners, 16 px top-right, 2 px for
+                // bottom-right, 12 px for the two left corners, 16 px top-right, 2 px for
                 // the right, bottom and left edges, and the top edge only when y <= Top. Anything
                 // else is reported as caption, so the whole form drags the window. base.WndProc is
                 // never called for this message, so these results fully replace the default hit
                 // test.
                 if ((x >= Right - 18 && y >= Bottom - 18))
                     Msg.Result = new IntPtr(HT_BOTTOMRIGHT);
-                else if ((x <= Left + HT_TOP && y <= Top + HT_TOP))
+                else if ((x <= Left + 12 && y <= Top + 12))
                     Msg.Result = new IntPtr(HT_TOPLEFT);
-                else if ((x <= Left + HT_TOP && y >= Bottom - HT_TOP))
+                else if ((x <= Left + 12 && y >= Bottom - 12))
                     Msg.Result = new IntPtr(HT_BOTTOMLEFT);
                 else if ((x >= Right - 16 && y <= Top + 16))
                     Msg.Result = new IntPtr(HT_TOPRIGHT);
