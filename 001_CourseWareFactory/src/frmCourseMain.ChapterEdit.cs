@@ -93,7 +93,7 @@ namespace CourseWareFactory
                         pointX = 0;
                     else
                         //计算当前预览的Position所对应的 章节手指位置
-                        pointX = Convert.ToDouble(GlobalTimeLineWidth) / (duration / position);
+                        pointX = GlobalTimeLineWidth / (duration / position);
                 }
                 else
                 {
@@ -134,23 +134,23 @@ namespace CourseWareFactory
             // Rounds the position to a whole marker pixel and maps that pixel back to time, so the
             // prompt shows the time the marker will land on. Example: width 800, duration 600,
             // position 151 gives pointx 201 and 151.
-            int pointx = Convert.ToInt32(Convert.ToDouble(GlobalTimeLineWidth) / (duration / position));
+            int pointx = Convert.ToInt32(GlobalTimeLineWidth / (duration / position));
             // A pointx of 0 makes this infinite, and the division below then yields 0.
             double everyXtime = Convert.ToDouble(GlobalTimeLineWidth) / Convert.ToDouble(pointx);
             var value = wmpShow.Duration_Time();
-            int seconds = Convert.ToInt32(value / everyXtime);
+            int milliseconds = Convert.ToInt32(value / everyXtime);
             // The first pixel is reported as time 0.
             if (pointx == 1)
             {
-                seconds = 0;
+                milliseconds = 0;
             }
             // A marker at GlobalTimeLineWidth - 14 (the marker width) reports the full duration
             // instead of the rounded value.
             if (pointx == (GlobalTimeLineWidth - 14))
             {
-                seconds = Convert.ToInt32(duration);
+                milliseconds = Convert.ToInt32(duration);
             }
-            return TranTimeFormat(seconds);
+            return TranTimeFormat(milliseconds);
         }
 
         /// <summary>
@@ -204,12 +204,12 @@ namespace CourseWareFactory
                     (trvDir.SelectedNode.Tag as ControlTag).item.title = frmNodeProp.frm_NodeProp.NodeName;//标题
                     trvDir.SelectedNode.Text = frmNodeProp.frm_NodeProp.NodeName;
                     currentPictureBox.Name = frmNodeProp.frm_NodeProp.NodeName;//PictureBox的Name 存储章节标题           
-                    double everyXtime = double.Parse(wmpShow.Duration_Time().ToString());
-                    // Here everyXtime holds the whole duration, so pointx is value / duration *
-                    // width. Example: value 300000, duration 600000, width 800 gives 400.
-                    int pointx = int.Parse(Math.Round(frmNodeProp.frm_NodeProp.Currentvalue / everyXtime * GlobalTimeLineWidth).ToString());//章节x坐标位置 
+                    double duration = wmpShow.Duration_Time();
+                    // pointx is value / duration * width. Example: value 300000, duration 600000,
+                    // width 800 gives 400.
+                    int pointx = int.Parse(Math.Round(frmNodeProp.frm_NodeProp.Currentvalue / duration * GlobalTimeLineWidth).ToString());//章节x坐标位置 
                     currentPictureBox.Location = new Point(pointx, 0);//手指位置 
-                    string tag = frmNodeProp.frm_NodeProp.CurrentTimeString;
+                    string timeText = frmNodeProp.frm_NodeProp.CurrentTimeString;
                     (trvDir.SelectedNode.Tag as ControlTag).item.time = Convert.ToInt32(frmNodeProp.frm_NodeProp.Currentvalue);
 
                     // One shared tooltip is created lazily and reused for every marker.
@@ -219,7 +219,7 @@ namespace CourseWareFactory
                         ttTip.AutomaticDelay = 0;
                         ttTip.AutoPopDelay = 5000;
                     }
-                    ttTip.SetToolTip(currentPictureBox, frmNodeProp.frm_NodeProp.NodeName + "\r\n" + tag + "（点击新增章节）");
+                    ttTip.SetToolTip(currentPictureBox, frmNodeProp.frm_NodeProp.NodeName + "\r\n" + timeText + "（点击新增章节）");
 
                     ChangedFlag = true;
                 }
@@ -254,11 +254,10 @@ namespace CourseWareFactory
         private void SetEditTimeTxt(string currentTimeString)
         {
             timeEdit.Clear();
-            var time = currentTimeString;
             // Expects "HH:MM:SS;mmm". The third part is split again on ';', giving four fields.
             // Example: "01:02:03;450" gives 01, 02, 03, 450. Any other shape makes the indexing
             // throw.
-            timeEdit = time.Split(':').ToList<string>();
+            timeEdit = currentTimeString.Split(':').ToList<string>();
             var lasttime = timeEdit[2];
             var lastTimeseconds = lasttime.Split(';');
             timeEdit[2] = lastTimeseconds[0];
@@ -275,9 +274,8 @@ namespace CourseWareFactory
         /// </summary>
         private void CheckTxtEnable()
         {
-            string timestr = TranTimeFormat(Convert.ToInt32(wmpShow.Duration_Time()));
-            var time = timestr;
-            var timesplit = time.Split(':').ToList<string>();
+            string timestr = TranTimeFormat(wmpShow.Duration_Time());
+            var timesplit = timestr.Split(':').ToList<string>();
             var lasttime = timesplit[2];
             var lastTimeseconds = lasttime.Split(';');
 
@@ -322,9 +320,9 @@ namespace CourseWareFactory
                     MessageBox.Show("章节名称不允许重复。                ");
                     return false;
                 }
-                foreach (TreeNode nodes in node.Nodes)
+                foreach (TreeNode child in node.Nodes)
                 {
-                    if (nodes.Text == name && nodeName != nodes.Text)
+                    if (child.Text == name && nodeName != child.Text)
                     {
                         MessageBox.Show("章节名称不允许重复。                ");
                         return false;
@@ -371,24 +369,24 @@ namespace CourseWareFactory
                     #endregion
 
                     #region 章节时间修改
-                    int Result = 0;
-                    if (Int32.TryParse(txtHour.Text + txtMinute.Text + txtSeconds.Text + txtMillionSeconds.Text, out Result))
-                        if ((Result = int.Parse(txtHour.Text) * 3600000 + int.Parse(txtMinute.Text) * 60000 + int.Parse(txtSeconds.Text) * 1000 + int.Parse(txtMillionSeconds.Text)) <= wmpShow.Duration_Time())
+                    int milliseconds = 0;
+                    if (Int32.TryParse(txtHour.Text + txtMinute.Text + txtSeconds.Text + txtMillionSeconds.Text, out milliseconds))
+                        if ((milliseconds = int.Parse(txtHour.Text) * 3600000 + int.Parse(txtMinute.Text) * 60000 + int.Parse(txtSeconds.Text) * 1000 + int.Parse(txtMillionSeconds.Text)) <= wmpShow.Duration_Time())
                         {
                             (trvDir.SelectedNode.Tag as ControlTag).label.Text = txtHour.Text + ":" + txtMinute.Text + ":" + txtSeconds.Text + ";" + txtMillionSeconds.Text;
                             (trvDir.SelectedNode.Tag as ControlTag).item.time = int.Parse(txtHour.Text) * 3600000 + int.Parse(txtMinute.Text) * 60000 + int.Parse(txtSeconds.Text) * 1000 + int.Parse(txtMillionSeconds.Text);
-                            double itemTime = double.Parse((int.Parse(txtHour.Text) * 3600000 + int.Parse(txtMinute.Text) * 60000 + int.Parse(txtSeconds.Text) * 1000 + int.Parse(txtMillionSeconds.Text)).ToString());
-                            double everyXtime = double.Parse(wmpShow.Duration_Time().ToString());
-                            int pointx = int.Parse(Math.Round(itemTime / everyXtime * GlobalTimeLineWidth).ToString());
+                            double itemTime = int.Parse(txtHour.Text) * 3600000 + int.Parse(txtMinute.Text) * 60000 + int.Parse(txtSeconds.Text) * 1000 + int.Parse(txtMillionSeconds.Text);
+                            double duration = wmpShow.Duration_Time();
+                            int pointx = int.Parse(Math.Round(itemTime / duration * GlobalTimeLineWidth).ToString());
                             currentPictureBox.Location = new Point(pointx, 0);
-                            string tag = getTime(Result);
+                            string timeText = getTime(milliseconds);
                             if (ttTip == null)
                             {
                                 ttTip = new ToolTip();
                                 ttTip.AutomaticDelay = 0;
                                 ttTip.AutoPopDelay = 5000;
                             }
-                            ttTip.SetToolTip(currentPictureBox, txtOutlineName.Text + "\r\n" + tag + "（点击新增章节）");
+                            ttTip.SetToolTip(currentPictureBox, txtOutlineName.Text + "\r\n" + timeText + "（点击新增章节）");
                             ChangedFlag = true;
 
                         }
@@ -424,18 +422,18 @@ namespace CourseWareFactory
                     // Strips the separators and compares the digits as one number. Example:
                     // "01:02:03;450" becomes 1020345. Ordering holds only while every field has a
                     // fixed width.
-                    var newTime = int.Parse(((item as TreeNode).Tag as ControlTag).label.Text.Replace(":", "").Replace(";", ""));
+                    var newTime = int.Parse((item.Tag as ControlTag).label.Text.Replace(":", "").Replace(";", ""));
                     if (node != null)
                     {
                         var oldTime = int.Parse((node.Tag as ControlTag).label.Text.Replace(":", "").Replace(";", ""));
                         if (newTime > oldTime)
                         {
-                            node = item as TreeNode;
+                            node = item;
                         }
                     }
                     else
                     {
-                        node = item as TreeNode;
+                        node = item;
                     }
                 }
                 // Restores the selection that was held before the scan.
@@ -641,15 +639,15 @@ namespace CourseWareFactory
 
         private void DurTimeTT_Tick(object sender, EventArgs e)
         {
-            var currentText = getTime(Convert.ToDouble(wmpShow.Position_Get_Time()));
+            var currentText = getTime(wmpShow.Position_Get_Time());
             // With an empty position text the label shows only the duration.
             if (string.IsNullOrEmpty(currentText))
             {
-                label15.Text = getTime(Convert.ToDouble(wmpShow.Duration_Time()));
+                label15.Text = getTime(wmpShow.Duration_Time());
             }
             else
             {
-                label15.Text = currentText + "/" + getTime(Convert.ToDouble(wmpShow.Duration_Time()));
+                label15.Text = currentText + "/" + getTime(wmpShow.Duration_Time());
             }
             // IsneedStop makes the timer stop after one more refresh, then resets itself.
             if (IsneedStop)

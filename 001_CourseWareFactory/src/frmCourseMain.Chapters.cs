@@ -228,14 +228,14 @@ namespace CourseWareFactory
             this.Init_UIPostionInfo();
         }
 
-        private void show_Project_UI(bool vle)
+        private void show_Project_UI(bool visible)
         {
             // The project panels and the background panel are always shown opposite each other.
-            pnlDir.Visible = vle;
+            pnlDir.Visible = visible;
 
-            pnlPreview.Visible = vle;
+            pnlPreview.Visible = visible;
 
-            pnlBackGround.Visible = !vle;
+            pnlBackGround.Visible = !visible;
 
         }
 
@@ -452,31 +452,31 @@ namespace CourseWareFactory
             int id = 0;
 
             //新章节为默认名称
-            bool Bool = false;
-            while (!Bool)
+            bool foundFreeId = false;
+            while (!foundFreeId)
             {
-                bool tBool = true;
+                bool idIsFree = true;
                 foreach (TreeNode childNode in trvDir.Nodes)
                 {
                     if (id == 0)
                     {
                         if (childNode.Text == "新章节")
                         {
-                            tBool = false;
+                            idIsFree = false;
                             id++;
                             break;
                         }
                     }
                     if (childNode.Text == ("新章节(" + id + ")"))
                     {
-                        tBool = false;
+                        idIsFree = false;
                         id++;
                         break;
                     }
                 }
-                if (tBool)
+                if (idIsFree)
                 {
-                    Bool = true;
+                    foundFreeId = true;
                 }
             }
 
@@ -487,7 +487,7 @@ namespace CourseWareFactory
             #region
             //遍历新章节是否有同名
             bool equal = false;
-            int Num = 1;
+            int suffix = 1;
             // treenodes is rebuilt on every call from all nodes at both levels. GetChildNodes
             // appends descendants recursively.
             treenodes = new List<TreeNode>();
@@ -508,9 +508,9 @@ namespace CourseWareFactory
                 {
                     if (tv.Text == name)
                     {
-                        name = "新章节" + Num;
+                        name = "新章节" + suffix;
                         equal = true;
-                        Num++;
+                        suffix++;
                         break;
                     }
                 }
@@ -1074,26 +1074,24 @@ namespace CourseWareFactory
                 // set to 00.
                 if (CommonFun.getFullTime(wmpShow.Position_Get_Time()).Length > 5)
                 {
-                    string rbShowValueShow = CommonFun.getFullTime(wmpShow.Position_Get_Time());
+                    string timeText = CommonFun.getFullTime(wmpShow.Position_Get_Time());
 
-                    string txtPlayHour1 =
-                            rbShowValueShow.Substring(0, rbShowValueShow.IndexOf(":"));
-                    txtPlayHour.Text = txtPlayHour1;
-                    rbShowValueShow = rbShowValueShow.Substring(rbShowValueShow.IndexOf(":") + 1,
-                        rbShowValueShow.Length - rbShowValueShow.IndexOf(":") - 1);
-                    string txtPlayMinute1 =
-                                  rbShowValueShow.Substring(0, rbShowValueShow.IndexOf(":"));
-                    txtPlayMinute.Text = txtPlayMinute1;
-                    rbShowValueShow = rbShowValueShow.Substring(rbShowValueShow.IndexOf(":") + 1,
-                        rbShowValueShow.Length - rbShowValueShow.IndexOf(":") - 1);
+                    txtPlayHour.Text =
+                            timeText.Substring(0, timeText.IndexOf(":"));
+                    timeText = timeText.Substring(timeText.IndexOf(":") + 1,
+                        timeText.Length - timeText.IndexOf(":") - 1);
+                    txtPlayMinute.Text =
+                                  timeText.Substring(0, timeText.IndexOf(":"));
+                    timeText = timeText.Substring(timeText.IndexOf(":") + 1,
+                        timeText.Length - timeText.IndexOf(":") - 1);
 
-                    txtPlaySecond.Text = rbShowValueShow;
+                    txtPlaySecond.Text = timeText;
                 }
                 else
                 {
-                    string rbShowValueShow = CommonFun.getFullTime(wmpShow.Position_Get_Time());
+                    string timeText = CommonFun.getFullTime(wmpShow.Position_Get_Time());
 
-                    if (string.IsNullOrEmpty(rbShowValueShow))
+                    if (string.IsNullOrEmpty(timeText))
                     {
                         txtPlayHour.Text = "00";
                         txtPlayMinute.Text = "00";
@@ -1103,13 +1101,12 @@ namespace CourseWareFactory
                     {
                         txtPlayHour.Text = "00";
 
-                        string txtPlayMinute1 =
-                                          rbShowValueShow.Substring(0, rbShowValueShow.IndexOf(":"));
-                        txtPlayMinute.Text = txtPlayMinute1;
-                        rbShowValueShow = rbShowValueShow.Substring(rbShowValueShow.IndexOf(":") + 1,
-                            rbShowValueShow.Length - rbShowValueShow.IndexOf(":") - 1);
+                        txtPlayMinute.Text =
+                                          timeText.Substring(0, timeText.IndexOf(":"));
+                        timeText = timeText.Substring(timeText.IndexOf(":") + 1,
+                            timeText.Length - timeText.IndexOf(":") - 1);
 
-                        txtPlaySecond.Text = rbShowValueShow;
+                        txtPlaySecond.Text = timeText;
                     }
                 }
             }
@@ -1138,27 +1135,25 @@ namespace CourseWareFactory
         {
             // This uses the same split as wmpShow_PositionChange to keep the hour, minute and
             // second boxes in step with the player.
-            string rbShowValueShow = CommonFun.getFullTime(wmpShow.Position_Get_Time());
+            string timeText = CommonFun.getFullTime(wmpShow.Position_Get_Time());
 
             if (CommonFun.getFullTime(wmpShow.Position_Get_Time()).Length > 5)
             {
 
-                string txtPlayHour1 =
-                        rbShowValueShow.Substring(0, rbShowValueShow.IndexOf(":"));
-                txtPlayHour.Text = txtPlayHour1;
-                rbShowValueShow = rbShowValueShow.Substring(rbShowValueShow.IndexOf(":") + 1,
-                       rbShowValueShow.Length - rbShowValueShow.IndexOf(":") - 1);
-                string txtPlayMinute1 =
-                              rbShowValueShow.Substring(0, rbShowValueShow.IndexOf(":"));
-                txtPlayMinute.Text = txtPlayMinute1;
-                rbShowValueShow = rbShowValueShow.Substring(rbShowValueShow.IndexOf(":") + 1,
-                    rbShowValueShow.Length - rbShowValueShow.IndexOf(":") - 1);
+                txtPlayHour.Text =
+                        timeText.Substring(0, timeText.IndexOf(":"));
+                timeText = timeText.Substring(timeText.IndexOf(":") + 1,
+                       timeText.Length - timeText.IndexOf(":") - 1);
+                txtPlayMinute.Text =
+                              timeText.Substring(0, timeText.IndexOf(":"));
+                timeText = timeText.Substring(timeText.IndexOf(":") + 1,
+                    timeText.Length - timeText.IndexOf(":") - 1);
 
-                txtPlaySecond.Text = rbShowValueShow;
+                txtPlaySecond.Text = timeText;
             }
             else
             {
-                if (string.IsNullOrEmpty(rbShowValueShow))
+                if (string.IsNullOrEmpty(timeText))
                 {
                     txtPlayHour.Text = "00";
                     txtPlayMinute.Text = "00";
@@ -1168,13 +1163,12 @@ namespace CourseWareFactory
                 {
                     txtPlayHour.Text = "00";
 
-                    string txtPlayMinute1 =
-                                      rbShowValueShow.Substring(0, rbShowValueShow.IndexOf(":"));
-                    txtPlayMinute.Text = txtPlayMinute1;
-                    rbShowValueShow = rbShowValueShow.Substring(rbShowValueShow.IndexOf(":") + 1,
-                        rbShowValueShow.Length - rbShowValueShow.IndexOf(":") - 1);
+                    txtPlayMinute.Text =
+                                      timeText.Substring(0, timeText.IndexOf(":"));
+                    timeText = timeText.Substring(timeText.IndexOf(":") + 1,
+                        timeText.Length - timeText.IndexOf(":") - 1);
 
-                    txtPlaySecond.Text = rbShowValueShow;
+                    txtPlaySecond.Text = timeText;
                 }
             }
 
@@ -1229,14 +1223,14 @@ namespace CourseWareFactory
             // gives 1:00:00;000.
             dt = dt.AddMilliseconds(t);
 
-            string millSeconds = "";
+            string roundedSeconds = "";
             if (dt.Millisecond > 500)
             {
-                millSeconds = (dt.Second + 1).ToString("00");
+                roundedSeconds = (dt.Second + 1).ToString("00");
             }
             else
             {
-                millSeconds = dt.Second.ToString("00");
+                roundedSeconds = dt.Second.ToString("00");
             }
 
             string ms = dt.Millisecond.ToString("000");
@@ -1311,8 +1305,8 @@ namespace CourseWareFactory
 
                         // For example, 1:02:05 gives 3725000 ms. The value must not exceed
                         // Duration_Time(), or the entry is rejected.
-                        int totalSecond = (hour * 60 * 60 + minute * 60 + second) * 1000;
-                        if (totalSecond > wmpShow.Duration_Time())
+                        int totalMilliseconds = (hour * 60 * 60 + minute * 60 + second) * 1000;
+                        if (totalMilliseconds > wmpShow.Duration_Time())
                         {
                             MessageDialog.ShowMessageInfo("输入的时间点必须小于或等于视频的时长");
 
@@ -1336,7 +1330,7 @@ namespace CourseWareFactory
                             return;
                         }
 
-                        wmpShow.Position_Set_Time(totalSecond);
+                        wmpShow.Position_Set_Time(totalMilliseconds);
                         // The stored time is read back from the player after the seek, not taken
                         // from the typed value.
                         item.time = wmpShow.Position_Get_Time();

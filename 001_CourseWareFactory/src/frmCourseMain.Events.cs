@@ -76,8 +76,7 @@ namespace CourseWareFactory
             {
                 pbplaypause_Click(null, null);
             }
-            TreeNode TN = e.Node;
-            DoSetSelectedNode(TN);
+            DoSetSelectedNode(e.Node);
             // Expand or collapse is toggled only when the click lands on the node's label
             // rectangle. Clicks on the plus/minus glyph fall outside Bounds and are left to the
             // TreeView itself, so the node is not toggled twice.
@@ -824,10 +823,10 @@ namespace CourseWareFactory
                 }
                 else
                 {
-                    DataItem entities = new DataItem();
-                    entities.ID = System.Guid.NewGuid().ToString();
-                    entities.ItemName = opdOpen.SafeFileName;
-                    entities.Path = Path.GetDirectoryName(opdOpen.FileName);
+                    DataItem dataItem = new DataItem();
+                    dataItem.ID = System.Guid.NewGuid().ToString();
+                    dataItem.ItemName = opdOpen.SafeFileName;
+                    dataItem.Path = Path.GetDirectoryName(opdOpen.FileName);
                     string dataPath = Path.GetDirectoryName(NowPrjInfo.FullFileName) + @"\data";
                     // The copy is named by file name only, and Copy overwrites. Adding two files
                     // with the same name from different folders leaves two entries that point to
@@ -839,7 +838,7 @@ namespace CourseWareFactory
                     }
                     File.Copy(opdOpen.FileName, dataFile, true);
                     EntityItem entity = new EntityItem();
-                    entity.item = entities;
+                    entity.item = dataItem;
                     entity.lbl = null;
                     entity.btn = null;
                     LearningList.Add(entity);
@@ -913,10 +912,10 @@ namespace CourseWareFactory
             // FullVideoTime.info holds the total length as one integer. Per the message below,
             // 10000 means 10 seconds. If the file is missing, or no lesson is open, the length
             // check is skipped.
-            string fullList = NowPrjInfo == null ? string.Empty : Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\FullVideoTime.info";
-            if (File.Exists(fullList))
+            string fullTimeFile = NowPrjInfo == null ? string.Empty : Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\FullVideoTime.info";
+            if (File.Exists(fullTimeFile))
             {
-                using (FileStream fs = File.Open(fullList, FileMode.Open, FileAccess.Read, FileShare.Read))
+                using (FileStream fs = File.Open(fullTimeFile, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     StreamReader reader = new StreamReader(fs);
                     long totalTime = Convert.ToInt64(reader.ReadToEnd());
@@ -1044,12 +1043,12 @@ namespace CourseWareFactory
                     // The log address comes from the UpdateHistoryLogPath app setting. A missing
                     // key, a network failure or a decode error all end in the same connection
                     // message.
-                    var uri = ConfigurationSettings.AppSettings["UpdateHistoryLogPath"].ToString();
+                    var uri = ConfigurationSettings.AppSettings["UpdateHistoryLogPath"];
                     var responseData = webClient.DownloadData(uri);
                     // The downloaded log is decoded as GB2312.
-                    var varString = Encoding.GetEncoding("GB2312").GetString(responseData);
+                    var logText = Encoding.GetEncoding("GB2312").GetString(responseData);
                     var frmUpdateLog = new frmUpdateLog();
-                    frmUpdateLog.ShowMessage(varString, "工具更新日志查看", 800, 600, true);
+                    frmUpdateLog.ShowMessage(logText, "工具更新日志查看", 800, 600, true);
                 }
             }
             catch

@@ -23,49 +23,49 @@ namespace CourseWareFactory
         /// </summary>
         private bool Check_CourseInfo()
         {
-            bool f = false;
-            int i = 0;
+            bool isValid = false;
+            int duration = 0;
             if (string.IsNullOrEmpty(this.txtPrjCode.Text))
             {
                 MessageBox.Show("课程编号不能为空  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txtPrjCode.Focus();
-                return f;
+                return isValid;
             }
             else if (this.txtPrjCode.Text.Length > 50)
             {
                 MessageBox.Show("课程编号长度必须小于等于50  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txtPrjCode.Focus();
-                return f;
+                return isValid;
             }
             else if (string.IsNullOrEmpty(this.txtPrjName.Text))
             {
                 MessageBox.Show("课程名称不能为空  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txtPrjName.Focus();
-                return f;
+                return isValid;
             }
             else if (this.txtPrjName.Text.Length > 50)
             {
                 MessageBox.Show("课程名称长度必须小于等于50  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txtPrjName.Focus();
-                return f;
+                return isValid;
             }
-            else if (!int.TryParse(this.txtDuration.Text, out i))
+            else if (!int.TryParse(this.txtDuration.Text, out duration))
             {
                 MessageBox.Show("学时必须为整型且不能小于等于零  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txtDuration.Focus();
-                return f;
+                return isValid;
             }
-            else if (!(i > 0))
+            else if (!(duration > 0))
             {
                 MessageBox.Show("学时必须为整型且不能小于等于零  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txtDuration.Focus();
-                return f;
+                return isValid;
             }
             else if (this.txtDesc.Text.Length > 1024)
             {
                 MessageBox.Show("课程描述长度必须小于等于1024  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txtDesc.Focus();
-                return f;
+                return isValid;
             }
             return true;
         }
@@ -142,7 +142,7 @@ namespace CourseWareFactory
 
             string DefaultCt = "快课-课件制作";
 
-            string modelct = "  ";
+            string indent = "  ";
             if (NowProject == null)
             {
                 MainCt = MainCt ?? "";
@@ -153,11 +153,11 @@ namespace CourseWareFactory
             }
             if (NowModel == null)
             {
-                ModelCt = modelct + ModelCt + "未选择";
+                ModelCt = indent + ModelCt + "未选择";
             }
             else
             {
-                ModelCt = modelct + ModelCt + NowModel.ModelTitle;
+                ModelCt = indent + ModelCt + NowModel.ModelTitle;
             }
             // With no project, only the title label is reset. Otherwise NowPrjInfo must be set,
             // because its FullFileName is read.
@@ -285,22 +285,21 @@ namespace CourseWareFactory
         /// 取得预览用的课程对象
         /// </summary>
         /// <returns></returns>
-        private Project Get_PreviewProject(Project obj)
+        private Project Get_PreviewProject(Project source)
         {
-            // This builds a new Project from obj's metadata plus the current text boxes. int.Parse
+            // This builds a new Project from source's metadata plus the current text boxes. int.Parse
             // throws unless txtDuration holds an integer, so it should run only after
-            // Check_CourseInfo has passed. Version is read from NowProject, not from obj.
-            Project p = obj;
+            // Check_CourseInfo has passed. Version is read from NowProject, not from source.
             Project projectdta = new Project();
             #region 赋值
-            projectdta.PrjGuid = p.PrjGuid;
-            projectdta.UploadTime = p.UploadTime;
-            projectdta.ModelName = p.ModelName;
-            projectdta.IsCuttingNoUpload = p.IsCuttingNoUpload;
-            projectdta.CreateTime = p.CreateTime;
+            projectdta.PrjGuid = source.PrjGuid;
+            projectdta.UploadTime = source.UploadTime;
+            projectdta.ModelName = source.ModelName;
+            projectdta.IsCuttingNoUpload = source.IsCuttingNoUpload;
+            projectdta.CreateTime = source.CreateTime;
             projectdta.Duration = int.Parse(this.txtDuration.Text);
-            projectdta.Enabled = p.Enabled;
-            projectdta.PrjType = p.PrjType;
+            projectdta.Enabled = source.Enabled;
+            projectdta.PrjType = source.PrjType;
             projectdta.ProjectCode = this.txtPrjCode.Text;
             projectdta.ProjectDesc = this.txtDesc.Text;
             projectdta.ProjectName = this.txtPrjName.Text;
@@ -392,12 +391,12 @@ namespace CourseWareFactory
         private void SaveHeadPic()
         {
             // AppDataPath is joined without a separator, so it must already end with one.
-            string d = Global.AppDataPath + "data";
-            string fn = d + "\\head.jpg";
+            string dataDir = Global.AppDataPath + "data";
+            string fn = dataDir + "\\head.jpg";
 
-            if (!Directory.Exists(d))
+            if (!Directory.Exists(dataDir))
             {
-                Directory.CreateDirectory(d);
+                Directory.CreateDirectory(dataDir);
             }
 
             try
@@ -414,11 +413,11 @@ namespace CourseWareFactory
                 // The old app-wide copy is already deleted here. If the project has no head.jpg,
                 // no app-wide head image remains. File.Copy without overwrite works only because
                 // of that delete.
-                string f = Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\data\\head.jpg";
+                string projectHeadFile = Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\data\\head.jpg";
 
-                if (File.Exists(f))
+                if (File.Exists(projectHeadFile))
                 {
-                    File.Copy(f, fn);
+                    File.Copy(projectHeadFile, fn);
                 }
             }
             catch (Exception ex)
@@ -436,10 +435,10 @@ namespace CourseWareFactory
             // the embedded no-camera image only when that is missing too. Any failure is ignored.
             try
             {
-                string d = Path.GetDirectoryName(prjInfo.FullFileName) + "\\data";
-                string fn = d + "\\head.jpg";
-                if (!Directory.Exists(d))
-                    Directory.CreateDirectory(d);
+                string dataDir = Path.GetDirectoryName(prjInfo.FullFileName) + "\\data";
+                string fn = dataDir + "\\head.jpg";
+                if (!Directory.Exists(dataDir))
+                    Directory.CreateDirectory(dataDir);
 
                 if (!File.Exists(fn))
                 {
@@ -915,7 +914,7 @@ namespace CourseWareFactory
 
             if (!this.IsDisposeWmp)
             {
-                bool bFlag = true;
+                bool reloadSkipped = true;
                 if (OpenStop)//打开视频文件时第一次停止误判，所以设此变量屏蔽第一次
                 {
                     if (wmpShow.FilenamesOrURL.Count == 0)
@@ -941,11 +940,11 @@ namespace CourseWareFactory
                         this.BeginInvoke(new ReSetLocationByNodeDelegate(this.ReSetLocationByNode));
                     }
                     OpenStop = false;
-                    bFlag = false;
+                    reloadSkipped = false;
                     returnCount++;
                 }
 
-                if (bFlag || returnCount == 1)
+                if (reloadSkipped || returnCount == 1)
                     OpenStop = true;
 
                 this.pbplaypause.Image = Resources.TimeLine_play;

@@ -691,7 +691,7 @@ namespace CourseWareFactory
                     PrjItem tmpItem = tmpTag.item;
                     if (tmpItem != null)
                     {
-                        double tmpPlaytime = Convert.ToDouble(tmpItem.time);
+                        double tmpPlaytime = tmpItem.time;
                         //防止出现，目录时间点大于改课程的时候（视频总长度时间），省去大量的判断处理，并维护好*.prj目录文件
                         if (tmpPlaytime > totalTime)
                         {
@@ -747,8 +747,8 @@ namespace CourseWareFactory
                 if (tmpTag != null)
                 {
                     PrjItem tmpItem = tmpTag.item;
-                    double tmp = Convert.ToDouble(tmpItem.time);
-                    double pblocationScale = tmp / totalTime;
+                    double tmpPlaytime = tmpItem.time;
+                    double pblocationScale = tmpPlaytime / totalTime;
                     //
                     PictureBox tmpPb = new PictureBox();
                     tmpPb.Name = tmpItem.title;
@@ -897,7 +897,7 @@ namespace CourseWareFactory
                 ControlTag tag = CurrentTreeNode.Tag as ControlTag;
                 if (tag != null)
                 {
-                    System.Threading.ThreadStart sss = null;
+                    System.Threading.ThreadStart ts = null;
                     var tmpItem = tag.item;
                     if (tmpItem != null)
                     {
@@ -922,9 +922,9 @@ namespace CourseWareFactory
                             if (setWmpTime)
                             {
                                 System.Threading.Thread.Sleep(100);
-                                if (sss == null)
+                                if (ts == null)
                                 {
-                                    sss = new System.Threading.ThreadStart(() =>
+                                    ts = new System.Threading.ThreadStart(() =>
                                     {
                                         if (frmCutting != null)
                                         {
@@ -932,7 +932,7 @@ namespace CourseWareFactory
                                         }
                                     });
                                 }
-                                System.Threading.Thread thwmpShow = new System.Threading.Thread(sss);
+                                System.Threading.Thread thwmpShow = new System.Threading.Thread(ts);
                                 thwmpShow.Start();
                             }
                         }
@@ -1228,7 +1228,7 @@ namespace CourseWareFactory
                         wmpposition = 0;
                     }
                     // A closed player or a zero duration ends the nudge before anything moves.
-                    double wmpdura = double.Parse(wmpShow.Duration_Time().ToString());
+                    double wmpdura = wmpShow.Duration_Time();
                     if (wmpdura == 0)
                     {
                         return;
@@ -1271,7 +1271,7 @@ namespace CourseWareFactory
                 {
                     ControlTag tag = CurrentTreeNode.Tag as ControlTag;
                     double wmpposition = tag.item.time + 1000;
-                    double wmpdura = double.Parse(wmpShow.Duration_Time().ToString());
+                    double wmpdura = wmpShow.Duration_Time();
                     if (wmpposition > wmpdura) wmpposition = wmpdura;
                     if (wmpdura == 0)
                     {
@@ -1314,7 +1314,7 @@ namespace CourseWareFactory
                     {
                         wmpposition = 0;
                     }
-                    double wmpdura = double.Parse(wmpShow.Duration_Time().ToString());
+                    double wmpdura = wmpShow.Duration_Time();
                     if (wmpdura == 0)
                     {
                         return;
@@ -1355,7 +1355,7 @@ namespace CourseWareFactory
                 {
                     ControlTag tag = CurrentTreeNode.Tag as ControlTag;
                     double wmpposition = tag.item.time + 43;
-                    double wmpdura = double.Parse(wmpShow.Duration_Time().ToString());
+                    double wmpdura = wmpShow.Duration_Time();
                     if (wmpdura == 0)
                     {
                         return;
@@ -1366,7 +1366,7 @@ namespace CourseWareFactory
                         return;
                     }
                     double nl;
-                    nl = nl = ((wmpposition / wmpdura) * GlobalTimeLineWidth);
+                    nl = ((wmpposition / wmpdura) * GlobalTimeLineWidth);
                     if (nl <= 0)
                     {
                         nl = 0;
@@ -1431,7 +1431,7 @@ namespace CourseWareFactory
                 {
                     return;
                 }
-                nl = (Convert.ToDouble(GlobalTimeLineWidth) / (wmpdura / wmpposition));
+                nl = (GlobalTimeLineWidth / (wmpdura / wmpposition));
                 currentPictureBox.Location = new Point(Convert.ToInt32(nl), 0);
             }
         }

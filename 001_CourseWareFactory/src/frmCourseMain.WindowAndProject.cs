@@ -181,12 +181,12 @@ namespace CourseWareFactory
             {
                 System.IO.Directory.CreateDirectory(adatapath);
             }
-            string adataparh = adatapath + "\\head.jpg";
+            string headPath = adatapath + "\\head.jpg";
             // head.jpg is written only when it is missing, so an existing file is kept.
-            if (!System.IO.File.Exists(adataparh))
+            if (!System.IO.File.Exists(headPath))
             {
                 // Saved through a managed stream: GDI+ on Mono does not map the backslash path.
-                using (FileStream headStream = File.Create(adataparh))
+                using (FileStream headStream = File.Create(headPath))
                     Resources.img_havenocamera.Save(headStream, System.Drawing.Imaging.ImageFormat.Jpeg);
             }
             #endregion
@@ -320,7 +320,7 @@ namespace CourseWareFactory
                 {
                     picture2.Height = 15;
                 }   
-                else if (double.Parse((double.Parse(i.ToString()) / 5).ToString()) == Math.Abs(i / 5))
+                else if ((double)i / 5 == Math.Abs(i / 5))
                 {
                     picture2.Height = 10;
                 }
@@ -470,13 +470,13 @@ namespace CourseWareFactory
             {
                 MaxFlag = !MaxFlag;
                 WindowState = FormWindowState.Normal;
-                picMax.Image = (System.Drawing.Image)CourseWareFactory.Properties.Resources.ico_max1;
+                picMax.Image = CourseWareFactory.Properties.Resources.ico_max1;
             }
             else if (!MaxFlag)
             {
                 MaxFlag = !MaxFlag;
                 WindowState = FormWindowState.Maximized;
-                picMax.Image = (System.Drawing.Image)CourseWareFactory.Properties.Resources.ico_mul1;
+                picMax.Image = CourseWareFactory.Properties.Resources.ico_mul1;
             }
         }
 
@@ -628,19 +628,19 @@ namespace CourseWareFactory
             if (NowProject == null)
                 return;
             string prjpath = System.IO.Path.GetDirectoryName(NowPrjInfo.FullFileName);
-            int flag = 0;
+            int missingThumbnail = 0;
             if (controlTagList.Count > 0)
             {
-                foreach (ControlTag tat in controlTagList)
+                foreach (ControlTag tag in controlTagList)
                 {
                     // Thumbnails are expected at view\<item time>.png. If any one is missing, the
                     // player is paused and resumed.
-                    if (!System.IO.File.Exists(prjpath + "\\view\\" + tat.item.time.ToString() + ".png"))
+                    if (!System.IO.File.Exists(prjpath + "\\view\\" + tag.item.time.ToString() + ".png"))
                     {
-                        flag = 1;
+                        missingThumbnail = 1;
                     }
                 }
-                if (flag == 1)
+                if (missingThumbnail == 1)
                 {
                     Pause();
                     Resume();
@@ -697,11 +697,11 @@ namespace CourseWareFactory
         /// </summary>
         private void Play()
         {
-            string prjPath = System.IO.Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\VideoRegion.wmv";
+            string videoPath = System.IO.Path.GetDirectoryName(NowPrjInfo.FullFileName) + "\\VideoRegion.wmv";
             wmpShow.Stop();
             
             wmpShow.FilenamesOrURL.Clear();
-            wmpShow.FilenamesOrURL.Add(prjPath);
+            wmpShow.FilenamesOrURL.Add(videoPath);
             // The position is reset to 0, but playback is not started here.
             wmpShow.Position_Set_Time(0);
             wmpShow.SetLicenseKey("XXXX-XXXX-XXXX-XXXX-XXXX-XXXX", "Licensee Name", "licensee@licensing.example");
@@ -1202,10 +1202,10 @@ namespace CourseWareFactory
             opdProject.Filter = "Project 文件(*.prj)|*.prj";
             // This is only the dialog's starting folder. Files can still be picked from any
             // location.
-            string dic = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "\\"+ "lorvanix" + "\\" + "课件录制工具"  + "\\" + "录制项目" + "\\" ;
+            string dir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "\\"+ "lorvanix" + "\\" + "课件录制工具"  + "\\" + "录制项目" + "\\" ;
             // 为了适用共享网盘的要求，不限制只是在当前路径下打开prj文件
               
-            opdProject.InitialDirectory = dic;
+            opdProject.InitialDirectory = dir;
             if (opdProject.ShowDialog(this) == DialogResult.OK)
             {
                 // Old video paths are fixed in the .prj file before it is opened.
@@ -1244,21 +1244,21 @@ namespace CourseWareFactory
             int itemCount = 0;
             
             //保存prj原始课件的章节标题和视频title信息
-            Project newProjectInfo = NowProject;
+            Project oldProject = NowProject;
 
             // NowProject is replaced by a fresh Project, and only the fields listed below are
             // copied over. Any other field on the old object does not reach the saved file.
             NowProject = new Project();
-            NowProject.PrjGuid = newProjectInfo.PrjGuid;
-            NowProject.UploadTime = newProjectInfo.UploadTime;
+            NowProject.PrjGuid = oldProject.PrjGuid;
+            NowProject.UploadTime = oldProject.UploadTime;
             // Saved files are always marked as version 2.
             NowProject.ProjectVersion = 2;
-            NowProject.ModelName = newProjectInfo.ModelName;
-            NowProject.IsCuttingNoUpload = newProjectInfo.IsCuttingNoUpload;
-            NowProject.CreateTime = newProjectInfo.CreateTime;
-            if (newProjectInfo.HasSetCustomDuration)
+            NowProject.ModelName = oldProject.ModelName;
+            NowProject.IsCuttingNoUpload = oldProject.IsCuttingNoUpload;
+            NowProject.CreateTime = oldProject.CreateTime;
+            if (oldProject.HasSetCustomDuration)
             {
-                NowProject.Duration = newProjectInfo.Duration;
+                NowProject.Duration = oldProject.Duration;
             }
             else
             {
@@ -1267,23 +1267,23 @@ namespace CourseWareFactory
                 // rounds to the nearest whole number, and a tie goes to the even number. Anything
                 // that rounds to 0 is saved as 1. For example, 20000 gives 0.33, then 0, so 1 is
                 // saved. 90000 gives 1.5, so 2 is saved. 150000 gives 2.5, so 2 is saved.
-                NowProject.Duration = Convert.ToInt32(double.Parse(wmpShow.Duration_Time().ToString()) / 1000 / 60) < 1 ? 1 : Convert.ToInt32(double.Parse(wmpShow.Duration_Time().ToString()) / 1000 / 60);
+                NowProject.Duration = Convert.ToInt32((double)wmpShow.Duration_Time() / 1000 / 60) < 1 ? 1 : Convert.ToInt32((double)wmpShow.Duration_Time() / 1000 / 60);
             }
-            NowProject.Enabled = newProjectInfo.Enabled;
-            NowProject.PrjType = newProjectInfo.PrjType;
-            NowProject.ProjectCode = newProjectInfo.ProjectCode;
-            NowProject.VideoWidth = newProjectInfo.VideoWidth;
-            NowProject.VideoHeight = newProjectInfo.VideoHeight;
-            NowProject.IsVisibleHeadImage = newProjectInfo.IsVisibleHeadImage;
-            NowProject.IsVisibleDirInfo = newProjectInfo.IsVisibleDirInfo;
-            NowProject.HasSetCustomDuration = newProjectInfo.HasSetCustomDuration;
-            NowProject.ProjectDesc = newProjectInfo.ProjectDesc;
-            NowProject.ProjectName = newProjectInfo.ProjectName;
-            NowProject.Teacher = newProjectInfo.Teacher;
-            NowProject.TeacherIntroduce = newProjectInfo.TeacherIntroduce;
-            NowProject.Goal = newProjectInfo.Goal;
-            NowProject.Meaning = newProjectInfo.Meaning;
-            NowProject.LearningPerson = newProjectInfo.LearningPerson;
+            NowProject.Enabled = oldProject.Enabled;
+            NowProject.PrjType = oldProject.PrjType;
+            NowProject.ProjectCode = oldProject.ProjectCode;
+            NowProject.VideoWidth = oldProject.VideoWidth;
+            NowProject.VideoHeight = oldProject.VideoHeight;
+            NowProject.IsVisibleHeadImage = oldProject.IsVisibleHeadImage;
+            NowProject.IsVisibleDirInfo = oldProject.IsVisibleDirInfo;
+            NowProject.HasSetCustomDuration = oldProject.HasSetCustomDuration;
+            NowProject.ProjectDesc = oldProject.ProjectDesc;
+            NowProject.ProjectName = oldProject.ProjectName;
+            NowProject.Teacher = oldProject.Teacher;
+            NowProject.TeacherIntroduce = oldProject.TeacherIntroduce;
+            NowProject.Goal = oldProject.Goal;
+            NowProject.Meaning = oldProject.Meaning;
+            NowProject.LearningPerson = oldProject.LearningPerson;
             NowProject.UpdateTime = DateTime.Now;
             Global.SaveAppConfig();
 
@@ -1329,7 +1329,7 @@ namespace CourseWareFactory
                         MessageBox.Show("数据错误，无法保存  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // The file is not written on this path, and NowProject goes back to the
                         // project it held before the save.
-                        NowProject = newProjectInfo;
+                        NowProject = oldProject;
                         return false;
                     }
 
@@ -1341,33 +1341,31 @@ namespace CourseWareFactory
             }
 
             count = 1;
-            foreach (EntityItem strItem in LearningList)
+            foreach (EntityItem entry in LearningList)
             {
-                EntityItem item = strItem;
-                DataItem obj = item.item;
-                if (obj == null)
+                DataItem dataItem = entry.item;
+                if (dataItem == null)
                 {
                     continue;
                 }
                 // Learning files are numbered from 1, and entries with no item do not use up a
                 // number.
-                NowProject.CourseFilesList.Add(count, obj);
+                NowProject.CourseFilesList.Add(count, dataItem);
                 count = count + 1;
             }
             count = 1;
-            foreach (EntityItem strItem in TestingList)
+            foreach (EntityItem entry in TestingList)
             {
-                EntityItem item = strItem;
-                DataItem tempObj = item.item;
-                if (tempObj == null)
+                DataItem dataItem = entry.item;
+                if (dataItem == null)
                 {
                     continue;
                 }
                 // Test entries are stored as new DataItems that keep only ID and ItemName.
-                DataItem obj = new DataItem();
-                obj.ID = tempObj.ID;
-                obj.ItemName = tempObj.ItemName;
-                NowProject.CourseTestingList.Add(count, obj);
+                DataItem testItem = new DataItem();
+                testItem.ID = dataItem.ID;
+                testItem.ItemName = dataItem.ItemName;
+                NowProject.CourseTestingList.Add(count, testItem);
                 count = count + 1;
             }
             NowProject.Serialize(NowPrjInfo.FullFileName);

@@ -294,27 +294,27 @@ namespace CourseWareFactory
         }
 
         /// <summary>
-        /// Clips a control to an eight-point closed curve with corners cut by Width/p_1 and
-        /// Height/p_1, using integer division. For example, 100 x 40 with p_1 = 4 cuts 25 px across
-        /// and 10 px down. p_1 must not be 0. p_2 is the curve tension: 0 gives straight cuts,
+        /// Clips a control to an eight-point closed curve with corners cut by Width/divisor and
+        /// Height/divisor, using integer division. For example, 100 x 40 with divisor = 4 cuts 25 px across
+        /// and 10 px down. divisor must not be 0. tension is the curve tension: 0 gives straight cuts,
         /// higher values round them. Points at -1 sit one pixel outside the left and top edges so
         /// those edges are not clipped.
         /// </summary>
-        private void RoundShow(Control sender, int p_1, double p_2)
+        private void RoundShow(Control sender, int divisor, double tension)
         {
             var roundShow = new GraphicsPath();
             //路径重新更改
             roundShow.AddClosedCurve(new[]
             {
-                new Point(-1, sender.Height/p_1),
-                new Point(sender.Width/p_1, -1),
-                new Point(sender.Width - sender.Width/p_1, -1),
-                new Point(sender.Width, sender.Height/p_1),
-                new Point(sender.Width, sender.Height - sender.Height/p_1),
-                new Point(sender.Width - sender.Width/p_1, sender.Height),
-                new Point(sender.Width/p_1, sender.Height),
-                new Point(-1, sender.Height - sender.Height/p_1)
-            }, (float)p_2);
+                new Point(-1, sender.Height/divisor),
+                new Point(sender.Width/divisor, -1),
+                new Point(sender.Width - sender.Width/divisor, -1),
+                new Point(sender.Width, sender.Height/divisor),
+                new Point(sender.Width, sender.Height - sender.Height/divisor),
+                new Point(sender.Width - sender.Width/divisor, sender.Height),
+                new Point(sender.Width/divisor, sender.Height),
+                new Point(-1, sender.Height - sender.Height/divisor)
+            }, (float)tension);
             sender.Region = new Region(roundShow);
         }
 
@@ -435,7 +435,7 @@ namespace CourseWareFactory
             trvDir.ExpandAll();
             SetVoicePic();
 
-            int nFlag = Global.AppConfig.ProjectHistoryCount;
+            int historyCount = Global.AppConfig.ProjectHistoryCount;
         }
 
         #endregion
