@@ -189,8 +189,8 @@ namespace CourseWareFactory
             // Screen_PanelUI still runs with Course_Project set to null.
             if (sender is JaldeRel.Winform.Framework.Controls.ExtButton)
             {
-                var picBox = sender as JaldeRel.Winform.Framework.Controls.ExtButton;
-                if (picBox != null) Course_Project = picBox.Tag as CourseProject;
+                var btn = sender as JaldeRel.Winform.Framework.Controls.ExtButton;
+                if (btn != null) Course_Project = btn.Tag as CourseProject;
             }
             else if (sender is PictureBox)
             {

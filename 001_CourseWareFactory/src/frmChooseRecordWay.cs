@@ -400,11 +400,11 @@ namespace CourseWareFactory
             item.Prj_Type = PROJECTYPE.NoSelect;
             item.ScreenType = 2;
 
-            CourseProject twoScreenOnly = new CourseProject();
-            twoScreenOnly.ModelName = "two_dir_show_1";
-            twoScreenOnly.ModelTitle = "二分屏（大纲区+讲义区）";
-            twoScreenOnly.Prj_Type = PROJECTYPE.NoSelect;
-            twoScreenOnly.ScreenType = 3;
+            CourseProject twoDirShow = new CourseProject();
+            twoDirShow.ModelName = "two_dir_show_1";
+            twoDirShow.ModelTitle = "二分屏（大纲区+讲义区）";
+            twoDirShow.Prj_Type = PROJECTYPE.NoSelect;
+            twoDirShow.ScreenType = 3;
 
             CourseProject screenOnly = new CourseProject();
             screenOnly.ModelName = "screen_only_1";
@@ -707,8 +707,7 @@ namespace CourseWareFactory
                     }
                 }
                 
-                Project prj = null;
-                prj = new Project();
+                Project prj = new Project();
                 prj.CreateTime = DateTime.Now;
                 prj.UpdateTime = prj.CreateTime;
                 prj.PrjType = PROJECTYPE.ScreenOnly; //业务类型“导入视频”
@@ -735,14 +734,14 @@ namespace CourseWareFactory
                     // The work path is joined by plain concatenation, so ProjectDefaultWorkPath
                     // must end with a directory separator. For example, "D:\Work\" + "Intro" gives
                     // "D:\Work\Intro".
-                    string projectFileName = workPath + prj.ProjectName;
+                    string projectDir = workPath + prj.ProjectName;
                     // An existing folder of the same name is treated as a name clash. The import
                     // stops before anything is copied or serialized.
                     try
                     {
-                        if (!Directory.Exists(projectFileName))
+                        if (!Directory.Exists(projectDir))
                         {
-                            Directory.CreateDirectory(projectFileName);
+                            Directory.CreateDirectory(projectDir);
                         }
                         else
                         {
@@ -750,33 +749,32 @@ namespace CourseWareFactory
                             return;
                         }
                         //将视频复制到课件文件夹中
-                        File.Copy(opdOpen.FileName, projectFileName + "\\DemonstrateRegion.wmv");
+                        File.Copy(opdOpen.FileName, projectDir + "\\DemonstrateRegion.wmv");
                     }
                     catch (Exception ex)
                     {
                         // A name the file system refuses, or a failed copy, leaves no folder
                         // behind, so the same name can be imported again.
-                        if (Directory.Exists(projectFileName))
+                        if (Directory.Exists(projectDir))
                         {
-                            Directory.Delete(projectFileName, true);
+                            Directory.Delete(projectDir, true);
                         }
                         MessageBox.Show("导入视频失败，原因：" + ex.Message + "  ", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
                     //生成课件文件
-                    prj.Serialize(projectFileName + "\\" + prj.ProjectName + ".prj");
+                    prj.Serialize(projectDir + "\\" + prj.ProjectName + ".prj");
                     //加到课件历史列表
                     ProjectInfo pinfo = new ProjectInfo();
-                    System.DateTime currentTime = DateTime.Now;
-                    pinfo.AccessTime = currentTime;
-                    pinfo.FullFileName = projectFileName + "\\" + prj.ProjectName + ".prj";
+                    pinfo.AccessTime = DateTime.Now;
+                    pinfo.FullFileName = projectDir + "\\" + prj.ProjectName + ".prj";
                     pinfo.Name = prj.ProjectName;
-                    string viewFileName = projectFileName + "\\DemonstrateRegion.wmv";
-                    string picFileName = projectFileName + "\\view\\";
-                    string picFileFullName = picFileName+"header.png";
-                    if (!Directory.Exists(picFileName))
+                    string viewFileName = projectDir + "\\DemonstrateRegion.wmv";
+                    string viewDir = projectDir + "\\view\\";
+                    string picFileFullName = viewDir+"header.png";
+                    if (!Directory.Exists(viewDir))
                     {
-                        Directory.CreateDirectory(picFileName);
+                        Directory.CreateDirectory(viewDir);
                     }
                     // The thumbnail is grabbed only once per project folder and only if the copied
                     // video exists. It is taken as a 320x240 frame into view\header.png.
@@ -900,10 +898,10 @@ namespace CourseWareFactory
         /// </summary>
         private void picOpenDir_Click(object sender, EventArgs e)
         {
-            PictureBox btn = sender as PictureBox;
-            if (btn != null)
+            PictureBox pic = sender as PictureBox;
+            if (pic != null)
             {
-                ProjectInfo pinfo =  btn.Tag as ProjectInfo;
+                ProjectInfo pinfo =  pic.Tag as ProjectInfo;
                 // The folder is opened through the shell, so it appears in the default file
                 // browser.
                 if (pinfo != null)
@@ -930,12 +928,12 @@ namespace CourseWareFactory
             }
             else if (sender is PictureBox)
             {
-                PictureBox btn = sender as PictureBox;
-                if (btn == null)
+                PictureBox pic = sender as PictureBox;
+                if (pic == null)
                 {
                     return;
                 }
-                pinfo = btn.Tag as ProjectInfo;
+                pinfo = pic.Tag as ProjectInfo;
             }
             if (pinfo == null)
                 return;
@@ -994,10 +992,10 @@ namespace CourseWareFactory
             {
                 return;
             }
-            PictureBox btn = sender as PictureBox;
-            if (btn != null)
+            PictureBox pic = sender as PictureBox;
+            if (pic != null)
             {
-                ProjectInfo pinfo = btn.Tag as ProjectInfo;
+                ProjectInfo pinfo = pic.Tag as ProjectInfo;
                 if (pinfo != null)
                     if (SysPersistence.frm_Main.DeleteProject(ref pinfo))
                         btnHistory.PerformClick();

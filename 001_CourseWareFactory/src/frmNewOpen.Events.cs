@@ -22,7 +22,7 @@ namespace CourseWareFactory
         {
             Win_Process = Process.Start(filename);
             lblWarning.Visible = true;
-            string abc = Path.GetFileName(filename);
+            string pptFileName = Path.GetFileName(filename);
             int overTime = 30000;
             long STimer = Environment.TickCount;
 
@@ -263,9 +263,7 @@ namespace CourseWareFactory
                     }
 
                 }
-                Project prj = null;
-
-                prj = new Project();
+                Project prj = new Project();
                 prj.CreateTime = DateTime.Now;
                 prj.UpdateTime = prj.CreateTime;
                 prj.PrjType = PROJECTYPE.ScreenOnly;
@@ -280,8 +278,7 @@ namespace CourseWareFactory
 
                 // 确定选的课件类型
 
-                RecordModel RModel = null;
-                RModel = CommonFun.GetDefaultTemplate(PROJECTYPE.PPT_Two_Directory_Show);
+                RecordModel RModel = CommonFun.GetDefaultTemplate(PROJECTYPE.PPT_Two_Directory_Show);
 
                 // The template is checked before any folder is created, so a missing template
                 // leaves nothing on disk.
@@ -293,10 +290,10 @@ namespace CourseWareFactory
                 prj.ModelName = RModel.ModelName;
 
                 string defaultPath = "";
-                string key = Global.AppConfig.ProjectDefaultWorkPath;
+                string workPath = Global.AppConfig.ProjectDefaultWorkPath;
                 // The work path is joined by plain concatenation, so ProjectDefaultWorkPath must
                 // end with a path separator.
-                defaultPath = key + prj.ProjectName;
+                defaultPath = workPath + prj.ProjectName;
 
                 #region
                 int i = 0;
@@ -305,9 +302,9 @@ namespace CourseWareFactory
                 while (Directory.Exists(defaultPath))
                 {
                     i++;
-                    defaultPath = key + prj.ProjectName + "(" + i + ")";
+                    defaultPath = workPath + prj.ProjectName + "(" + i + ")";
                 }
-                if (defaultPath != (key + prj.ProjectName))
+                if (defaultPath != (workPath + prj.ProjectName))
                 {
                     // The project name takes the same suffix, so the .prj file name and the
                     // history entry match the folder.
@@ -329,7 +326,7 @@ namespace CourseWareFactory
                 // leaves no folder behind.
                 try
                 {
-                    File.Copy(opdOpen.FileName.ToString(), defaultPath + @"\DemonstrateRegion.wmv");
+                    File.Copy(opdOpen.FileName, defaultPath + @"\DemonstrateRegion.wmv");
                 }
                 catch (Exception ex)
                 {
@@ -420,8 +417,8 @@ namespace CourseWareFactory
             }
             prj.ModelName = RModel.ModelName;
 
-            string key = Global.AppConfig.ProjectDefaultWorkPath;
-            string defaultPath = key + prj.ProjectName;
+            string workPath = Global.AppConfig.ProjectDefaultWorkPath;
+            string defaultPath = workPath + prj.ProjectName;
             if (!Directory.Exists(defaultPath))
             {
                 Directory.CreateDirectory(defaultPath);

@@ -454,8 +454,8 @@ namespace CourseWareFactory
             int WS_SYSMENU = 0x00080000;
             int WS_MINIMIZEBOX = 0x00020000;
 
-            int intResult = GetWindowLong(new HandleRef(this, this.Handle), GWL_STYLE);
-            SetWindowLong(new HandleRef(this, this.Handle), GWL_STYLE, intResult | WS_SYSMENU | WS_MINIMIZEBOX);
+            int style = GetWindowLong(new HandleRef(this, this.Handle), GWL_STYLE);
+            SetWindowLong(new HandleRef(this, this.Handle), GWL_STYLE, style | WS_SYSMENU | WS_MINIMIZEBOX);
         }
         /// <summary>
         /// ScreenType 4 hides every source choice. Types 1–3 show PPT and Screen, and the HD video
@@ -662,8 +662,8 @@ namespace CourseWareFactory
                 // Cutting at the first ".ppt" in the lower-cased name strips both extensions the
                 // filter allows, e.g. "Lesson.PPTX" becomes "Lesson".
                 string temp = PPT_Name.ToLower();
-                int last = temp.IndexOf(".ppt");
-                PPT_Name = PPT_Name.Substring(0, last);
+                int extIndex = temp.IndexOf(".ppt");
+                PPT_Name = PPT_Name.Substring(0, extIndex);
                 lblPPTName.Text = PPT_Name;
                 open_ppt(PPTName, PPT_Name);
                 // After open_ppt the PowerPoint window is raised. This form is then restored and
@@ -742,9 +742,8 @@ namespace CourseWareFactory
             opdOpen.Filter = "*.wmv|*.wmv";
             if (opdOpen.ShowDialog(this) == DialogResult.OK)
             {
-                // This local shadows the field PPT_File, so the field keeps its earlier value.
-                string PPT_File = opdOpen.FileName;
-                lblSelectedFile.Text = PPT_File;
+                string path = opdOpen.FileName;
+                lblSelectedFile.Text = path;
                 string filename = Path.GetFileName(opdOpen.FileName);
                 // "> 0" leaves a name that begins with the extension untouched; only a proper
                 // suffix is cut, e.g. "intro.wmv" becomes "intro".

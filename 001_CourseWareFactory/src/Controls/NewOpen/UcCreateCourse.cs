@@ -155,15 +155,15 @@ namespace CourseWareFactory.Controls.NewOpen
             prj.ModelName = RModel.ModelName;
 
             // A taken folder name gets the first free "(i)" suffix, and the project name with it.
-            string key = Global.AppConfig.ProjectDefaultWorkPath;
-            projectPath = key + prj.ProjectName;
+            string workPath = Global.AppConfig.ProjectDefaultWorkPath;
+            projectPath = workPath + prj.ProjectName;
             int i = 0;
             while (Directory.Exists(projectPath))
             {
                 i++;
-                projectPath = key + prj.ProjectName + "(" + i + ")";
+                projectPath = workPath + prj.ProjectName + "(" + i + ")";
             }
-            if (projectPath != (key + prj.ProjectName))
+            if (projectPath != (workPath + prj.ProjectName))
             {
                 prj.ProjectName = prj.ProjectName + "(" + i + ")";
             }
