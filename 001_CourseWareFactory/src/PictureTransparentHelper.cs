@@ -31,40 +31,40 @@ namespace CourseWareFactory
                 byte* pix = (byte*)(void*)pPixel;
                 // Bytes of padding at the end of each row. For example, width 5 gives 15 bytes,
                 // stride 16, so 1 byte is skipped.
-                int i1 = bitmapdata1.Stride - (width * 3);
-                int k1 = *pix;
-                int j1 = *(pix + 1);
-                int l1 = *(pix + 2);
-                int n = -1;
+                int rowPadding = bitmapdata1.Stride - (width * 3);
+                int bgBlue = *pix;
+                int bgGreen = *(pix + 1);
+                int bgRed = *(pix + 2);
+                int runStart = -1;
 
                 for (int y = 0; y < height; y++)
                 {
                     for (int x = 0; x < width; x++)
                     {
                         // A run starts at the first pixel that differs from the background colour.
-                        if (n == -1 && (*pix != k1 || *(pix + 1) != j1 || *(pix + 2) != l1))
+                        if (runStart == -1 && (*pix != bgBlue || *(pix + 1) != bgGreen || *(pix + 2) != bgRed))
                         {
-                            n = x;
+                            runStart = x;
                         }
 
-                        else if (n > -1 && (*pix == k1 && *(pix + 1) == j1 && *(pix + 2) == l1))
+                        else if (runStart > -1 && (*pix == bgBlue && *(pix + 1) == bgGreen && *(pix + 2) == bgRed))
                         {
-                            // The current pixel is background, so the run's width is x - n and
+                            // The current pixel is background, so the run's width is x - runStart and
                             // excludes it.
-                            g.AddRectangle(new Rectangle(n, y, x - n, 1));
-                            n = -1;
+                            g.AddRectangle(new Rectangle(runStart, y, x - runStart, 1));
+                            runStart = -1;
                         }
 
                         // A run still open at the right edge is closed here, including the last
                         // pixel.
-                        if (x == width - 1 && n > -1)
+                        if (x == width - 1 && runStart > -1)
                         {
-                            g.AddRectangle(new Rectangle(n, y, (x - n) + 1, 1));
-                            n = -1;
+                            g.AddRectangle(new Rectangle(runStart, y, (x - runStart) + 1, 1));
+                            runStart = -1;
                         }
                         pix = pix + 3;
                     }//end for x
-                    pix = pix + i1;
+                    pix = pix + rowPadding;
                 }//end for y
 
             }

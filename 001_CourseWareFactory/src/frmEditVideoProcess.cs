@@ -64,11 +64,11 @@ namespace CourseWareFactory
             {
                 int editedduration = (int)((pos / 100.0) * EditDuration);
                 int waitingduration = EditDuration - editedduration;
-                string process = ProcessLabel.Replace("%alltime%", CommonFun.getFullTime(EditDuration)).
+                string processDesc = ProcessLabel.Replace("%alltime%", CommonFun.getFullTime(EditDuration)).
                          Replace("%editedtime%", CommonFun.getFullTime(editedduration)).
                          Replace("%waitingtime%", CommonFun.getFullTime(waitingduration));
                 this.pb.Value = pos;
-                this.lblProcessDesc.Text = process;
+                this.lblProcessDesc.Text = processDesc;
             }
         }
 
@@ -159,46 +159,46 @@ namespace CourseWareFactory
         private bool prepareWMV(int vWidth, int vHeight, bool isShowVideo)//准备WMV 视频输出列表
         {
             string codec = string.Empty;
-            System.Collections.Generic.List<string> codecs2 = veEdit.WMV_Custom_Video_Codecs();
-            if (codecs2.Contains("Windows Media Video 9 Advanced Profile"))
+            System.Collections.Generic.List<string> videoCodecs = veEdit.WMV_Custom_Video_Codecs();
+            if (videoCodecs.Contains("Windows Media Video 9 Advanced Profile"))
             {
                 codec = "Windows Media Video 9 Advanced Profile";
             }
-            else if (codecs2.Contains("Windows Media Video 9 Screen"))
+            else if (videoCodecs.Contains("Windows Media Video 9 Screen"))
             {
                 codec = "Windows Media Video 9 Screen";
             }
-            else if (codecs2.Contains("Windows Media Video V8"))
+            else if (videoCodecs.Contains("Windows Media Video V8"))
             {
                 codec = "Windows Media Video V8";
             }
-            else if (codecs2.Contains("Windows Media Video V7"))
+            else if (videoCodecs.Contains("Windows Media Video V7"))
             {
                 codec = "Windows Media Video V7";
             }
 
             if (codec == string.Empty) return false;
 
-            List<string> codecs = veEdit.WMV_Custom_Audio_Codecs();
+            List<string> audioCodecs = veEdit.WMV_Custom_Audio_Codecs();
 
             veEdit.WMV_Mode = VFWMVMode.CustomSettings;
             // The audio codec is preset to 9.2. It then falls through 9.1, 9 and 8 to the first
             // codec listed, and keeps 9.2 if the list is empty.
             veEdit.WMV_Custom_Audio_Codec = "Windows Media Audio 9.2";
 
-            if (codecs.Contains("Windows Media Audio 9.2"))
+            if (audioCodecs.Contains("Windows Media Audio 9.2"))
             {
                 veEdit.WMV_Custom_Audio_Codec = "Windows Media Audio 9.2";
             }
-            else if (codecs.Contains("Windows Media Audio 9.1"))
+            else if (audioCodecs.Contains("Windows Media Audio 9.1"))
             {
                 veEdit.WMV_Custom_Audio_Codec = "Windows Media Audio 9.1";
             }
-            else if (codecs.Contains("Windows Media Audio 9"))
+            else if (audioCodecs.Contains("Windows Media Audio 9"))
             {
                 veEdit.WMV_Custom_Audio_Codec = "Windows Media Audio 9";
             }
-            else if (codecs.Contains("Windows Media Audio 8"))
+            else if (audioCodecs.Contains("Windows Media Audio 8"))
             {
                 veEdit.WMV_Custom_Audio_Codec = "Windows Media Audio 8";
             }
@@ -320,10 +320,10 @@ namespace CourseWareFactory
             }
             veEdit.Video_Effects_Text_Logo_Parameters_Rect(logoItem.LogoID, false, 200, 100);
 
-            VisioForge.Types.VFTextRotationMode mode = (VisioForge.Types.VFTextRotationMode)0;
-            VisioForge.Types.VFTextFlipMode mode2 = (VisioForge.Types.VFTextFlipMode)0;
+            VisioForge.Types.VFTextRotationMode rotationMode = (VisioForge.Types.VFTextRotationMode)0;
+            VisioForge.Types.VFTextFlipMode flipMode = (VisioForge.Types.VFTextFlipMode)0;
             
-            veEdit.Video_Effects_Text_Logo_Parameters_Rotate(logoItem.LogoID, mode, mode2);
+            veEdit.Video_Effects_Text_Logo_Parameters_Rotate(logoItem.LogoID, rotationMode, flipMode);
             veEdit.Video_Effects_Text_Logo_Parameters_Gradient(logoItem.LogoID, false, (VisioForge.Types.VFTextGradientMode)0, System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(0, 0, 0));
             veEdit.Video_Effects_Text_Logo_Parameters_Effect(logoItem.LogoID, (VisioForge.Types.VFTextEffectMode)0, System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(0, 0, 0), 1, 1);
             veEdit.Video_Effects_Text_Logo_Parameters_Shape(logoItem.LogoID, false, (VisioForge.Types.VFTextShapeType)0, logoItem.X, logoItem.Y, 200, 100, System.Drawing.Color.FromArgb(192, 192, 192));
@@ -353,8 +353,8 @@ namespace CourseWareFactory
                 {
                     if (cl.Segment.BeginTime > 0)
                     {
-                        veEdit.Input_AddVideoFile(srcFile, 0, Convert.ToInt32(cl.Segment.BeginTime), -1, VFVideoEditStretchMode.Cut, 1);
-                        veEdit.Input_AddAudioFile(srcFile, 0, Convert.ToInt32(cl.Segment.BeginTime), -1, srcFile, 0, 0, 1);
+                        veEdit.Input_AddVideoFile(srcFile, 0, cl.Segment.BeginTime, -1, VFVideoEditStretchMode.Cut, 1);
+                        veEdit.Input_AddAudioFile(srcFile, 0, cl.Segment.BeginTime, -1, srcFile, 0, 0, 1);
                     }
                 }
                 else
@@ -371,8 +371,8 @@ namespace CourseWareFactory
             cl = sl.Values[sl.Count - 1];
             if (cl.Segment.EndTime < Global.EditCurrentVideoDuration)
             {
-                veEdit.Input_AddVideoFile(srcFile, Convert.ToInt32(cl.Segment.EndTime), Global.EditCurrentVideoDuration, -1, VFVideoEditStretchMode.Cut, 1);
-                veEdit.Input_AddAudioFile(srcFile, Convert.ToInt32(cl.Segment.EndTime), Global.EditCurrentVideoDuration, -1, srcFile, 0, 0, 1);
+                veEdit.Input_AddVideoFile(srcFile, cl.Segment.EndTime, Global.EditCurrentVideoDuration, -1, VFVideoEditStretchMode.Cut, 1);
+                veEdit.Input_AddAudioFile(srcFile, cl.Segment.EndTime, Global.EditCurrentVideoDuration, -1, srcFile, 0, 0, 1);
             }
         }
         /// <summary>
@@ -492,18 +492,14 @@ namespace CourseWareFactory
                 // LogoItemList.
                 foreach (LogoItem item in Global.LogoItemList)
                 {
-                    var logoItem = item;
-
-                    if (logoItem.LogoType == logotype.LogoPicture)
-                        AddLogo(logoItem);
+                    if (item.LogoType == logotype.LogoPicture)
+                        AddLogo(item);
                 }
 
                 foreach (LogoItem item in Global.LogoItemList)
                 {
-                    var logoItem = item;
-
-                    if (logoItem.LogoType == logotype.LogoText)
-                        AddLogo(logoItem);
+                    if (item.LogoType == logotype.LogoText)
+                        AddLogo(item);
                 }
             }
             else
@@ -587,10 +583,10 @@ namespace CourseWareFactory
                 EditVideo(srcFileName, desFileName, Global.CurrentProject.VideoWidth, Global.CurrentProject.VideoHeight,true);
                 EditDuration = veEdit.Duration();
             }
-            string process = ProcessLabel.Replace("%alltime%", CommonFun.getFullTime(EditDuration)).
+            string processDesc = ProcessLabel.Replace("%alltime%", CommonFun.getFullTime(EditDuration)).
                         Replace("%editedtime%", CommonFun.getFullTime(0)).
                         Replace("%waitingtime%", CommonFun.getFullTime(EditDuration));
-            this.lblProcessDesc.Text = process;
+            this.lblProcessDesc.Text = processDesc;
         }
 
         private void frmEditVideoProcess_Shown(object sender, EventArgs e)
@@ -623,10 +619,10 @@ namespace CourseWareFactory
                 EditVideo(srcFileName, desFileName, Global.CurrentProject.VideoWidth, Global.CurrentProject.VideoHeight,true);
                 EditDuration = veEdit.Duration();
 
-                string process = ProcessLabel.Replace("%alltime%", CommonFun.getFullTime(EditDuration)).
+                string processDesc = ProcessLabel.Replace("%alltime%", CommonFun.getFullTime(EditDuration)).
                             Replace("%editedtime%", CommonFun.getFullTime(0)).
                             Replace("%waitingtime%", CommonFun.getFullTime(EditDuration));
-                this.lblProcessDesc.Text = process;
+                this.lblProcessDesc.Text = processDesc;
             }
            else if (System.IO.Path.GetFileName(this.srcFileName) == "FullDemonstrateRegion.wmv")
             {
@@ -704,7 +700,7 @@ namespace CourseWareFactory
                         {
                             string outFileName = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\" + Guid.NewGuid().ToString() + ".wmv";
                             outFiles.Add(outFileName);
-                            CutVideo(srcFile, outFileName, "00:00:00", getTime(Convert.ToDouble (cl.Segment.BeginTime)), true);
+                            CutVideo(srcFile, outFileName, "00:00:00", getTime(cl.Segment.BeginTime), true);
                         }
                     }
                     else
@@ -716,7 +712,7 @@ namespace CourseWareFactory
                         {
                             string outFileName = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\" + Guid.NewGuid().ToString() + ".wmv";
                             outFiles.Add(outFileName);
-                            CutVideo(srcFile, outFileName, getTime(Convert.ToDouble(sl.Values[k - 1].Segment.EndTime)), getTime(Convert.ToDouble(cl.Segment.BeginTime)));
+                            CutVideo(srcFile, outFileName, getTime(sl.Values[k - 1].Segment.EndTime), getTime(cl.Segment.BeginTime));
                         }
                     }
                 }
@@ -734,7 +730,7 @@ namespace CourseWareFactory
                 {
                     string outFileName = Path.GetDirectoryName(Global.CurrentPrjInfo.FullFileName) + "\\" + Guid.NewGuid().ToString() + ".wmv";
                     outFiles.Add(outFileName);
-                    CutVideo(srcFile, outFileName, getTime(Convert.ToDouble(cl.Segment.EndTime)), getTime(Convert.ToDouble (Global.EditCurrentVideoDuration)));
+                    CutVideo(srcFile, outFileName, getTime(cl.Segment.EndTime), getTime(Global.EditCurrentVideoDuration));
                 }
                 process=80;
                 if (isCancel)
@@ -834,8 +830,7 @@ namespace CourseWareFactory
             dt = dt.AddMilliseconds(t);
 
             string ms = dt.Millisecond.ToString("000");
-            string result = dt.Hour.ToString("0") + ":" + dt.Minute.ToString("00") + ":" + dt.Second.ToString("00") + "." + ms;
-            return result;
+            return dt.Hour.ToString("0") + ":" + dt.Minute.ToString("00") + ":" + dt.Second.ToString("00") + "." + ms;
         }
         /// <summary>
         /// pos must lie in 0..100, or ProgressBar.Value throws ArgumentOutOfRangeException. At 100

@@ -517,14 +517,14 @@ namespace CourseWareFactory
         #endregion
 
         #region 恢复视频
-        private void CopyAndDeleteWmv(string srcFile, string desFile)
+        private void CopyWmvWithRetry(string srcFile, string desFile)
         {
             // This retries the overwrite up to 20 times with 500 ms between tries, about 10 s in
             // all. On the 21st pass it returns without an exception, so the caller cannot tell
             // whether the copy happened.
-            bool test = false;
+            bool copied = false;
             int i = 0;
-            while (!test)
+            while (!copied)
             {
                 i++;
                 if (i > 20)
@@ -532,7 +532,7 @@ namespace CourseWareFactory
                 try
                 {
                     File.Copy(srcFile, desFile,true);
-                    test = true;
+                    copied = true;
                 }
                 catch
                 {
@@ -558,7 +558,7 @@ namespace CourseWareFactory
                 }
 
                 SysPersistence.frm_Main.HeadStop();
-                CopyAndDeleteWmv(srcFile1,desFile1);
+                CopyWmvWithRetry(srcFile1,desFile1);
                 SysPersistence.frm_Main.HeadPlay();
             }
             if (!File.Exists(srcFile))
@@ -569,7 +569,7 @@ namespace CourseWareFactory
             // pause the restored file before showing again.
             SysPersistence.frm_Main.ShowStop();
             wmvStop();
-            CopyAndDeleteWmv(srcFile, desFile);
+            CopyWmvWithRetry(srcFile, desFile);
             wmvPlay(desFile);
             CommonFun.Sleep(200);
             SysPersistence.frm_Main.ShowPlay();
@@ -589,7 +589,7 @@ namespace CourseWareFactory
                     return;
                 }
                 SysPersistence.frm_Main.HeadStop();
-                CopyAndDeleteWmv(srcFile1, desFile1);
+                CopyWmvWithRetry(srcFile1, desFile1);
                 SysPersistence.frm_Main.HeadPlay();            
             }
             if (!File.Exists(srcFile))
@@ -599,7 +599,7 @@ namespace CourseWareFactory
 
             SysPersistence.frm_Main.ShowStop();
             wmvStop();
-            CopyAndDeleteWmv(srcFile, desFile);
+            CopyWmvWithRetry(srcFile, desFile);
             wmvPlay(desFile);
             CommonFun.Sleep(200);
             SysPersistence.frm_Main.ShowPlay();
@@ -634,7 +634,7 @@ namespace CourseWareFactory
                 }
                 File.Copy(desFile1, Video_srcFile1);
                 SysPersistence.frm_Main.HeadStop();
-                CopyAndDeleteWmv(CurrentVideo1, desFile1);
+                CopyWmvWithRetry(CurrentVideo1, desFile1);
                 SysPersistence.frm_Main.HeadPlay();
            }
             if (!File.Exists(srcFile))
@@ -648,7 +648,7 @@ namespace CourseWareFactory
             File.Copy(desFile, Video_srcFile);
             SysPersistence.frm_Main.ShowStop();
             wmvStop();
-            CopyAndDeleteWmv(CurrentVideo, desFile);
+            CopyWmvWithRetry(CurrentVideo, desFile);
             wmvPlay(desFile);
             CommonFun.Sleep(200);
             SysPersistence.frm_Main.ShowPlay();
@@ -854,12 +854,12 @@ namespace CourseWareFactory
             // Maximum + 1 - Value is the zoom factor and is at least 1 whenever Value <= Maximum.
             // The scroll offset is scaled by zoom over the new factor. For example, X = -400, zoom
             // 4, new factor 2 gives -800.
-            pnlScrollX = (int)(pnlCutVideoBar.AutoScrollPosition.X * ((double)zoom / (tbZoom.Maximum + 1 - tbZoom.Value)));
+            pnlScrollX = (int)(pnlCutVideoBar.AutoScrollPosition.X * (zoom / (tbZoom.Maximum + 1 - tbZoom.Value)));
             // timLoad is turned off before the bar is rebuilt. The duration is truncated to whole
             // seconds.
             timLoad.Enabled = false;
-            int iWmvWidth = (int)wmpShow.currentMedia.duration;
-            InitCutVideoBarZoom(iWmvWidth, (tbZoom.Maximum + 1 - tbZoom.Value) * cellZoom);
+            int iDuration = (int)wmpShow.currentMedia.duration;
+            InitCutVideoBarZoom(iDuration, (tbZoom.Maximum + 1 - tbZoom.Value) * cellZoom);
 
         }
 
@@ -881,10 +881,10 @@ namespace CourseWareFactory
             }
             tbZoom.Value = TbZoomValue;
 
-            pnlScrollX = (int)(pnlCutVideoBar.AutoScrollPosition.X * ((double)zoom / (tbZoom.Maximum + 1 - tbZoom.Value)));
+            pnlScrollX = (int)(pnlCutVideoBar.AutoScrollPosition.X * (zoom / (tbZoom.Maximum + 1 - tbZoom.Value)));
             timLoad.Enabled = false;
-            int iWmvWidth = (int)wmpShow.currentMedia.duration;
-            InitCutVideoBarZoom(iWmvWidth, (tbZoom.Maximum + 1 - tbZoom.Value) * cellZoom);
+            int iDuration = (int)wmpShow.currentMedia.duration;
+            InitCutVideoBarZoom(iDuration, (tbZoom.Maximum + 1 - tbZoom.Value) * cellZoom);
 
         }
 

@@ -382,13 +382,13 @@ namespace CourseWareFactory
 
         #region ==== 加载水印 ====
 
-        private void AddPicLog(LogoItem item)
+        private void AddPicLogo(LogoItem item)
         {
             Control picCtl = item.GetPicture(tltTip);
             AddLogoControl(item, picCtl);
         }
 
-        private void AddTextLog(LogoItem item)
+        private void AddTextLogo(LogoItem item)
         {
             Control lblCtl = item.GetLabel(tltTip);
             AddLogoControl(item, lblCtl);

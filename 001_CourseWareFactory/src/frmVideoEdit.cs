@@ -50,11 +50,11 @@ namespace CourseWareFactory
                     }
                     if (lg.LogoType == logotype.LogoPicture)
                     {
-                        AddPicLog(lg);
+                        AddPicLogo(lg);
                     }
                     else
                     {
-                        AddTextLog(lg);
+                        AddTextLogo(lg);
                     }
                 }
                 EditLogoLogic.InitLogoID(logoID);
@@ -373,47 +373,47 @@ namespace CourseWareFactory
         /// <returns></returns>
         private bool CheckClipList(int beginTime, int endTime, out string errorMsg)
         {
-            bool flag = true;
+            bool isValid = true;
             errorMsg = string.Empty;
-            foreach (ClipItem obj in Global.ClipItemList)
+            foreach (ClipItem clip in Global.ClipItemList)
             {
-                if (((beginTime >= obj.Segment.BeginTime) && (beginTime <= obj.Segment.EndTime))
-                    || ((endTime >= obj.Segment.BeginTime) && (endTime <= obj.Segment.EndTime))
-                    || ((beginTime <= obj.Segment.BeginTime) && (endTime >= obj.Segment.EndTime))
-                    || (beginTime == obj.Segment.BeginTime) || (beginTime == obj.Segment.EndTime) || (endTime == obj.Segment.BeginTime) || (endTime == obj.Segment.EndTime))
+                if (((beginTime >= clip.Segment.BeginTime) && (beginTime <= clip.Segment.EndTime))
+                    || ((endTime >= clip.Segment.BeginTime) && (endTime <= clip.Segment.EndTime))
+                    || ((beginTime <= clip.Segment.BeginTime) && (endTime >= clip.Segment.EndTime))
+                    || (beginTime == clip.Segment.BeginTime) || (beginTime == clip.Segment.EndTime) || (endTime == clip.Segment.BeginTime) || (endTime == clip.Segment.EndTime))
                 {
-                    flag = false;
-                    errorMsg = "当前待剪辑视频段与待剪辑视频段 " + getTime(obj.Segment.BeginTime) + " ~ " + getTime(obj.Segment.EndTime) + " 存在交集，请调整当前待剪切视频段的开始时间与结束时间。";
+                    isValid = false;
+                    errorMsg = "当前待剪辑视频段与待剪辑视频段 " + getTime(clip.Segment.BeginTime) + " ~ " + getTime(clip.Segment.EndTime) + " 存在交集，请调整当前待剪切视频段的开始时间与结束时间。";
                     break;
                 }
             }
-            return flag;
+            return isValid;
         }
 
         private bool CheckClipList(ClipItem cItem, out string errorMsg)
         {
-            bool flag = true;
+            bool isValid = true;
             int beginTime = (int)picBegin.Tag;
             int endTime = (int)picEnd.Tag;
 
             errorMsg = string.Empty;
             int maxCount = Global.ClipItemList.Count;
-            ClipItem obj = null;
+            ClipItem clip = null;
             for (int i = 0; i < maxCount; i++)
             {
-                obj = Global.ClipItemList[i];
-                if (cItem == obj) continue;
-                if (((beginTime >= obj.Segment.BeginTime) && (beginTime <= obj.Segment.EndTime))
-                    || ((endTime >= obj.Segment.BeginTime) && (endTime <= obj.Segment.EndTime))
-                    || ((beginTime <= obj.Segment.BeginTime) && (endTime >= obj.Segment.EndTime))
-                    || (beginTime == obj.Segment.BeginTime) || (beginTime == obj.Segment.EndTime) || (endTime == obj.Segment.BeginTime) || (endTime == obj.Segment.EndTime))
+                clip = Global.ClipItemList[i];
+                if (cItem == clip) continue;
+                if (((beginTime >= clip.Segment.BeginTime) && (beginTime <= clip.Segment.EndTime))
+                    || ((endTime >= clip.Segment.BeginTime) && (endTime <= clip.Segment.EndTime))
+                    || ((beginTime <= clip.Segment.BeginTime) && (endTime >= clip.Segment.EndTime))
+                    || (beginTime == clip.Segment.BeginTime) || (beginTime == clip.Segment.EndTime) || (endTime == clip.Segment.BeginTime) || (endTime == clip.Segment.EndTime))
                 {
-                    flag = false;
-                    errorMsg = "当前待剪辑视频段与待剪辑视频段 " + getTime(obj.Segment.BeginTime) + " ~ " + getTime(obj.Segment.EndTime) + " 存在交集，请调整当前待剪切视频段的开始时间与结束时间。";
+                    isValid = false;
+                    errorMsg = "当前待剪辑视频段与待剪辑视频段 " + getTime(clip.Segment.BeginTime) + " ~ " + getTime(clip.Segment.EndTime) + " 存在交集，请调整当前待剪切视频段的开始时间与结束时间。";
                     break;
                 }
             }
-            return flag;
+            return isValid;
         }
         #endregion
 
@@ -660,19 +660,19 @@ namespace CourseWareFactory
         //水印文本鼠标按下
         private void logo_MouseDown(object sender, MouseEventArgs e)
         {
-            bool flag = false;
+            bool alreadySelected = false;
             Control ctrl = sender as Control;
             if (CurrentControl != null)
             {
                 if (CurrentControl.Name == ctrl.Name)
-                    flag = true;
+                    alreadySelected = true;
                 else
-                    flag = false;
+                    alreadySelected = false;
             }
-            if (!flag)
+            if (!alreadySelected)
                 UnSelectControl();
 
-            if (!flag)
+            if (!alreadySelected)
             {
                 CurrentControl = ctrl;
                 SelectControl();

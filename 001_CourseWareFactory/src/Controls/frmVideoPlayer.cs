@@ -22,16 +22,16 @@ namespace CourseWareFactory.Controls
 
          
         /// <summary>
-        /// ispuase is true while the start button shows the pause icon, after Play or Resume. The
-        /// MouseEnter and MouseLeave handlers pick the hover image from it.
+        /// showsPauseIcon is true while the start button shows the pause icon, after Play or
+        /// Resume. The MouseEnter and MouseLeave handlers pick the hover image from it.
         /// </summary>
-        bool ispuase = false;
+        bool showsPauseIcon = false;
         bool ismax = false;
         /// <summary>
-        /// isvoice is true while muted. Unmuting reapplies trackBar1's value, and Volume is not
+        /// isMuted is true while muted. Unmuting reapplies trackBar1's value, and Volume is not
         /// changed by muting.
         /// </summary>
-        bool isvoice = false;
+        bool isMuted = false;
 
         /// <summary>
         /// 构造函数
@@ -136,10 +136,10 @@ namespace CourseWareFactory.Controls
             //设置音量
             SetVolume(Volume);
 
-            double curposition = wmpShow.Duration_Time();    ////得到长度
+            double duration = wmpShow.Duration_Time();    ////得到长度
 
             // Timeline setup runs only when the player reports a positive duration.
-            if (curposition > 0)
+            if (duration > 0)
             {
                 this.timelabel.Text = "00:00:00/" + formatdoubleToTimeStr(wmpShow.Duration_Time());   //视频设定时间
 
@@ -249,17 +249,17 @@ namespace CourseWareFactory.Controls
         /// <summary>
         /// 格式化时间
         /// </summary>
-        /// <param name="l"></param>
+        /// <param name="milliseconds"></param>
         /// <returns></returns>
-        static private string formatdoubleToTimeStr(double l)
+        static private string formatdoubleToTimeStr(double milliseconds)
         {
             int hour = 0;
             int min = 0;
             int sec = 0;
-            // l is in milliseconds and fractions of a second are dropped. For example, 3725000 ms
-            // is 3725 s, which is 62 min 5 s, which is "01:02:05". Hours above 99 print with more
-            // than two digits.
-            sec = (int)(l / 1000);
+            // Fractions of a second are dropped. For example, 3725000 ms is 3725 s,
+            // which is 62 min 5 s, which is "01:02:05". Hours above 99 print with more than two
+            // digits.
+            sec = (int)(milliseconds / 1000);
             if (sec >= 60)
             {
                 min = (sec / 60);
@@ -367,7 +367,7 @@ namespace CourseWareFactory.Controls
            
             wmpShow.Play();
             btStart.Image = CourseWareFactory.Properties.Resources.暂停icon;
-            ispuase=true;
+            showsPauseIcon=true;
         }
 
         /// <summary>
@@ -379,7 +379,7 @@ namespace CourseWareFactory.Controls
             if (wmpShow.Status == VisioForge.Types.VFMediaPlayerStatus.Playing || wmpShow.Position_Get_Time() != 0)
             {
                 btStart.Image = CourseWareFactory.Properties.Resources.播放icon;
-                ispuase = false;
+                showsPauseIcon = false;
                 wmpShow.Stop();
             }
         }
@@ -390,7 +390,7 @@ namespace CourseWareFactory.Controls
         public void Resume()
         {
             btStart.Image = CourseWareFactory.Properties.Resources.暂停icon;
-            ispuase = true;
+            showsPauseIcon = true;
             wmpShow.Play();
         }
 
@@ -400,7 +400,7 @@ namespace CourseWareFactory.Controls
         public void Pause()
         {
             btStart.Image = CourseWareFactory.Properties.Resources.播放icon;
-            ispuase = false;
+            showsPauseIcon = false;
             wmpShow.Pause();
         }
 
@@ -420,7 +420,7 @@ namespace CourseWareFactory.Controls
         private void wmpShow_OnStop(object sender, VisioForge.Types.StopEventArgs e)
         {
             btStart.Image = CourseWareFactory.Properties.Resources.播放icon;
-            ispuase = false;
+            showsPauseIcon = false;
         }
 
         /// <summary>
@@ -468,7 +468,7 @@ namespace CourseWareFactory.Controls
         /// <returns></returns>
         public void StopAndPreparePlay()
         {
-            //NO1.停止视频，显示播放按钮
+            //停止视频，显示播放按钮
             Stop();
 
             wmpShow.FilenamesOrURL.Clear();
@@ -494,7 +494,7 @@ namespace CourseWareFactory.Controls
             tbSeeking.Value = 0;  //滑块值设位0
 
             btStart.Image = CourseWareFactory.Properties.Resources.播放icon;//加上播放颜色覆盖
-            ispuase = false;
+            showsPauseIcon = false;
         }
 
         private void tbSeeking_Scroll(object sender, EventArgs e)
@@ -588,18 +588,18 @@ namespace CourseWareFactory.Controls
         private void pictureBox1_Click(object sender, EventArgs e)
         {
 
-            if (isvoice == true)
+            if (isMuted == true)
             {
                 this.wmpShow.Audio_Volume_Set(0, trackBar1.Value);
                 pictureBox1.Image = CourseWareFactory.Properties.Resources.声音icon;
 
-                isvoice = false;
+                isMuted = false;
                 ttTimeLineDrift.SetToolTip(this.pictureBox1, "静音");
             }
             else
             {
                 this.wmpShow.Audio_Volume_Set(0, 0);
-                isvoice = true;
+                isMuted = true;
                 pictureBox1.Image = CourseWareFactory.Properties.Resources.静音;
 
                 ttTimeLineDrift.SetToolTip(this.pictureBox1, "声音");
@@ -608,7 +608,7 @@ namespace CourseWareFactory.Controls
 
         private void pictureBox1_MouseEnter(object sender, EventArgs e)
         {
-            if (isvoice==false)
+            if (isMuted==false)
             {
                 pictureBox1.Image = CourseWareFactory.Properties.Resources.声音icon选中;
             }
@@ -620,7 +620,7 @@ namespace CourseWareFactory.Controls
 
         private void pictureBox1_MouseLeave(object sender, EventArgs e)
         {
-            if (isvoice==false)
+            if (isMuted==false)
             {
                 pictureBox1.Image = CourseWareFactory.Properties.Resources.声音icon;
             }
@@ -642,7 +642,7 @@ namespace CourseWareFactory.Controls
 
         private void btStart_MouseEnter(object sender, EventArgs e)
         {
-            if (ispuase == true)
+            if (showsPauseIcon == true)
             {
                 btStart.Image = CourseWareFactory.Properties.Resources.暂停选中;
             }
@@ -654,7 +654,7 @@ namespace CourseWareFactory.Controls
 
         private void btStart_MouseLeave(object sender, EventArgs e)
         {
-            if (ispuase == true)
+            if (showsPauseIcon == true)
             {
                 btStart.Image = CourseWareFactory.Properties.Resources.暂停icon;
             }
@@ -729,7 +729,7 @@ namespace CourseWareFactory.Controls
             {
                 mX = mX - 10;
             }
-            int iMouseMoveValue = (int)((double)mX * (double)tbSeeking.Maximum / (tbSeeking.Width - 20));
+            int iMouseMoveValue = (int)((double)mX * tbSeeking.Maximum / (tbSeeking.Width - 20));
             // The result is clamped into Minimum..Maximum because TrackBar.Value throws outside
             // its range.
             if (iMouseMoveValue>tbSeeking.Minimum && iMouseMoveValue<tbSeeking.Maximum)
