@@ -120,8 +120,7 @@ namespace CourseWareFactory
                             // later call with an empty list from raising ThumbnailIsAllBuilded.
                             // Nothing in this class clears it again.
                             fileList.Clear();
-                            string Msg = AppUtil.HandleException(e2.Error, "UploadFile", "上传文件"+fileItem);
-                            ThumbnailFailedMessge = Msg;
+                            ThumbnailFailedMessge = AppUtil.HandleException(e2.Error, "UploadFile", "上传文件"+fileItem);
                             if (ThumbnailFailed != null)
                                 ThumbnailFailed(null, null); //生成缩略图失败时触发
                         }
@@ -450,8 +449,7 @@ namespace CourseWareFactory
                             // A failure drops the rest of the queue. UploadIsAllFinished is not
                             // raised and the upload record is not sent.
                             fileList.Clear();
-                            string Msg = AppUtil.HandleException(e2.Error, "UploadFile", "上传文件" + fileItem);
-                            UploadFailedMessge = Msg;
+                            UploadFailedMessge = AppUtil.HandleException(e2.Error, "UploadFile", "上传文件" + fileItem);
                             if (UploadFailed != null)
                                 UploadFailed(null, null);
                         }
@@ -530,12 +528,12 @@ namespace CourseWareFactory
                                               
                     }
                     // The same path is also used to look up a thumbnail worker.
-                    string key1 = "Thumbnail" + fileItem + AppGlobal.MyContext.UserID;
-                    var iThread2 = ThreadUtil.Get(key1);
-                    if (iThread2 != null)
+                    string thumbnailKey = "Thumbnail" + fileItem + AppGlobal.MyContext.UserID;
+                    var thumbnailThread = ThreadUtil.Get(thumbnailKey);
+                    if (thumbnailThread != null)
                     {
                         //取消所有打开的异步线程
-                        iThread2.CancelAsync();
+                        thumbnailThread.CancelAsync();
                     }
                 }
             }
@@ -554,43 +552,43 @@ namespace CourseWareFactory
             // 256 KB/s, so the next block is 512 KB. A zero elapsed time divides to positive
             // infinity and lands in the final branch.
             double speed = DataBlockSize / ts.TotalSeconds;
-            if (speed < (double)128 * 1024)
+            if (speed < 128 * 1024)
             {
                 DataBlockSize = 128 * 1024;
             }
-            else if (speed >= (double)128 * 1024 && speed < (double)256 * 1024)
+            else if (speed >= 128 * 1024 && speed < 256 * 1024)
             {
                 DataBlockSize = 256 * 1024;
             }
-            else if (speed >= (double)256 * 1024 && speed < (double)512 * 1024)
+            else if (speed >= 256 * 1024 && speed < 512 * 1024)
             {
                 DataBlockSize = 512 * 1024;
             }
-            else if (speed >= (double)512 * 1024 && speed < (double)768 * 1024)
+            else if (speed >= 512 * 1024 && speed < 768 * 1024)
             {
                 DataBlockSize = 768 * 1024;
             }
-            else if (speed >= (double)768 * 1024 && speed < (double)1024 * 1024)
+            else if (speed >= 768 * 1024 && speed < 1024 * 1024)
             {
                 DataBlockSize = 1024 * 1024;
             }
-            else if (speed >= (double)1024 * 1024 && speed < (double)1248 * 1024)
+            else if (speed >= 1024 * 1024 && speed < 1248 * 1024)
             {
                 DataBlockSize = 1248 * 1024;
             }
-            else if (speed >= (double)1248 * 1024 && speed < (double)1504 * 1024)
+            else if (speed >= 1248 * 1024 && speed < 1504 * 1024)
             {
                 DataBlockSize = 1504 * 1024;
             }
-            else if (speed >= (double)1504 * 1024 && speed < (double)1760 * 1024)
+            else if (speed >= 1504 * 1024 && speed < 1760 * 1024)
             {
                 DataBlockSize = 1760 * 1024;
             }
-            else if (speed >= (double)1760 * 1024 && speed < (double)2016 * 1024)
+            else if (speed >= 1760 * 1024 && speed < 2016 * 1024)
             {
                 DataBlockSize = 2016 * 1024;
             }
-            else if (speed >= (double)2016 * 1024 && speed < (double)2272 * 1024)
+            else if (speed >= 2016 * 1024 && speed < 2272 * 1024)
             {
                 DataBlockSize = 2272 * 1024;
             }

@@ -215,8 +215,7 @@ namespace CourseWareFactory
                     if (Upload.WaitUploadFileList == null)
                     {
                         //本地保存并重加载一下项目
-                        bool result = SysPersistence.frm_Main.Save_Project();
-                        if (result)
+                        if (SysPersistence.frm_Main.Save_Project())
                         {
                             // Both project objects are fetched from frm_Main again after saving,
                             // so the checks below run against what it holds after the save.
@@ -256,10 +255,10 @@ namespace CourseWareFactory
                             // The trailing backslash lets the file names below be appended
                             // directly.
                             string directoryName=Path.GetDirectoryName(currentProjectInfo.FullFileName) + "\\";
-                            string lecturerAreaFileName = "DemonstrateRegion.wmv";
+                            string demoAreaFileName = "DemonstrateRegion.wmv";
                             //视频框截图文件名
                             string videoHeaderFileName = "header.png";
-                            string lecturerAreaPath = directoryName + lecturerAreaFileName;
+                            string demoAreaPath = directoryName + demoAreaFileName;
                             string demoAreaNewFileName = "DemonstrateRegion1.wmv";
                             string demoAreaNewPath = directoryName + demoAreaNewFileName;
                             //课程备份目录
@@ -279,7 +278,7 @@ namespace CourseWareFactory
                                 //只有屏幕区
                                 case PROJECTYPE.ScreenOnly:
                                     //检测演示区视频是否存在，如果不存在应提示错误
-                                    if (!File.Exists(lecturerAreaPath))
+                                    if (!File.Exists(demoAreaPath))
                                     {
                                         WinUtil.ShowWarning("演示区视频不存在,请确认后再继续!");
                                         isToUploadSatus = false;
@@ -291,7 +290,7 @@ namespace CourseWareFactory
                                 //两分屏（讲师区+PPT区）
                                 case PROJECTYPE.PPT_Two_Header_Show:
                                 //检测演示区视频是否存在，如果不存在应提示错误
-                                    if (!File.Exists(lecturerAreaPath))
+                                    if (!File.Exists(demoAreaPath))
                                     {
                                         WinUtil.ShowWarning("演示区视频不存在,请确认后再继续!");
                                         isToUploadSatus = false;
@@ -322,14 +321,12 @@ namespace CourseWareFactory
                                     {
                                         toConfirm = true;
                                     }
-                                    foreach (KeyValuePair<int, PrjItem> firstItemKV in slItems)
+                                    foreach (KeyValuePair<int, PrjItem> firstItem in slItems)
                                     {
-                                        KeyValuePair<int, PrjItem> firstItem = firstItemKV;
                                         if (firstItem.Value.time > -1)
                                         {
-                                            foreach (KeyValuePair<int, PrjItem> secondItemKV in firstItem.Value.ItemList)
+                                            foreach (KeyValuePair<int, PrjItem> secondItem in firstItem.Value.ItemList)
                                             {
-                                                KeyValuePair<int, PrjItem> secondItem = secondItemKV;
                                                 if (secondItem.Value.time < 0)
                                                 {
                                                     toConfirm = true;
@@ -369,13 +366,12 @@ namespace CourseWareFactory
                             // The uploaded video is this copy under a different name. The
                             // definition below refers to DemonstrateRegion1.wmv, not the recorded
                             // file.
-                            FileUtil.FileCopy(lecturerAreaPath, demoAreaNewPath);
+                            FileUtil.FileCopy(demoAreaPath, demoAreaNewPath);
                             //上传演示区视频到课程文件夹里(课程文件夹设置为demoAreaNewFileName)
                             waitUploadFileList.Add(demoAreaNewPath);
                             string thumbFilePath = string.Empty;
-                            foreach (KeyValuePair<int, PrjItem> prjItemKeyV in slItems)
+                            foreach (KeyValuePair<int, PrjItem> prjItem in slItems)
                             {
-                                KeyValuePair<int, PrjItem> prjItem = prjItemKeyV;
                                 if (prjItem.Value.time > -1)
                                 {
                                     // The thumbnail is named by its time, e.g. time 125 gives
@@ -386,9 +382,8 @@ namespace CourseWareFactory
                                     {
                                         dicThumbnail.Add(prjItem.Value.time, thumbFilePath);
                                     }
-                                    foreach (KeyValuePair<int, PrjItem> item in prjItem.Value.ItemList)
+                                    foreach (KeyValuePair<int, PrjItem> child in prjItem.Value.ItemList)
                                     {
-                                        KeyValuePair<int, PrjItem> child = item;
                                         if (child.Value.time > -1)
                                         {
                                             thumbFilePath = backupDirectory + child.Value.time + ".png";
@@ -528,8 +523,8 @@ namespace CourseWareFactory
                                 txtUploadLog.Text += "正在连接服务器...\r\n";
                                 CourseProxy proxy = ProxyUtil.GetCourseProxy(false);
                                 HttpWebRequestUploader uploader = new HttpWebRequestUploader();
-                                bool r = uploader.CheckNetwork();
-                                if (r)
+                                bool isConnected = uploader.CheckNetwork();
+                                if (isConnected)
                                 {
                                     txtUploadLog.Text += "成功与服务器建立连接!\r\n";
                                     //获取服务器上已经上传到课程下的所有文件列表
