@@ -1,5 +1,5 @@
-// Stand-in for the maker's framework helper library (OceanSoft.Framework and OceanSoft.Framework.Win;
-// the program also names it DrabeNex.Framework): only the helpers and members the program calls.
+// Stand-in for the maker's framework helper library (OceanSoft.Framework and OceanSoft.Framework.Win):
+// only the helpers and members the program calls.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

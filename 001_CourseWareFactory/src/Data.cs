@@ -23,10 +23,7 @@ namespace CourseWareFactory
         /// </summary>
         public static ModelList UnSerialize(string filename)
         {
-            ModelList model = null;
-            model = (ModelList)CommonFun.XML_UnSerialize(filename, typeof(ModelList));
-
-            return model;
+            return (ModelList)CommonFun.XML_UnSerialize(filename, typeof(ModelList));
         }
     }
 

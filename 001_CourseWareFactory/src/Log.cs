@@ -6,7 +6,7 @@ namespace CourseWareFactory
 {
     public class Log
     {
-        private static object obj = new object();
+        private static object lockObj = new object();
         private static StringBuilder logInfo = new StringBuilder();
         /// <summary>
         /// The lock covers the shared builder and the file append, so concurrent entries never
@@ -14,7 +14,7 @@ namespace CourseWareFactory
         /// </summary>
         private static void WriteLog(string logPath, ref string content)
         {
-            lock (obj)
+            lock (lockObj)
             {
                 logInfo.Clear();
                 // The newline goes first, so each entry begins on a fresh line.

@@ -69,11 +69,11 @@ namespace CourseWareFactory
             {
                 try
                 {
-                    string middle = String.Empty;
+                    string updateLog = String.Empty;
                     frmUpdateLog frmUpdateLog = new frmUpdateLog();
                     // The text is read before the file is deleted, so it can still be shown
                     // afterwards.
-                    middle = frmUpdateLog.ReadFile(readMePath);
+                    updateLog = frmUpdateLog.ReadFile(readMePath);
 
                     //删除功能说明文件
                     System.IO.FileInfo file = new System.IO.FileInfo(readMePath);
@@ -83,7 +83,7 @@ namespace CourseWareFactory
                     file.Attributes = System.IO.FileAttributes.Normal;
                     file.Delete();
 
-                    frmUpdateLog.ShowMessage(middle, "明德课件设计工具-更新日志", frmUpdateLog.Width, frmUpdateLog.Height, true);
+                    frmUpdateLog.ShowMessage(updateLog, "明德课件设计工具-更新日志", frmUpdateLog.Width, frmUpdateLog.Height, true);
                 }
                 catch
                 { }

@@ -103,22 +103,22 @@ namespace CourseWareFactory
                     var lstStr = new System.Collections.Generic.List<string>();
 
                     // Paths are quoted because the startup folder may contain spaces.
-                    string system32 = Application.StartupPath + "\\Redist\\Filters\\";
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_Screen_Capture.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_AsyncEx.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_Video_Resize.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_Video_Mixer.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_Video_Effects_Pro.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_Audio_Effects_4.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_Dump.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_YUV2RGB.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_WavDest.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_IP_HTTP_Source.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_MediaBridge_WPF_35.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_MediaBridge_WPF_40.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "VisioForge_RGB2YUV.ax  \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "Formats\\lame.ax \" ");
-                    lstStr.Add("regsvr32 /s \"" + system32 + "Formats\\Matroska\\splitter.ax \" ");
+                    string filterPath = Application.StartupPath + "\\Redist\\Filters\\";
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_Screen_Capture.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_AsyncEx.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_Video_Resize.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_Video_Mixer.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_Video_Effects_Pro.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_Audio_Effects_4.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_Dump.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_YUV2RGB.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_WavDest.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_IP_HTTP_Source.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_MediaBridge_WPF_35.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_MediaBridge_WPF_40.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "VisioForge_RGB2YUV.ax  \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "Formats\\lame.ax \" ");
+                    lstStr.Add("regsvr32 /s \"" + filterPath + "Formats\\Matroska\\splitter.ax \" ");
                     // All commands go through the standard input of one hidden cmd process. The /s
                     // switch keeps regsvr32 from showing dialogs.
                     pr.StartInfo.FileName = "cmd.exe";

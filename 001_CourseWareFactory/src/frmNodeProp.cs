@@ -38,7 +38,7 @@ namespace CourseWareFactory
         public static bool Show_NodeProp(Form frm, int left, int top, double duration, string currentTimeString, string nodeName,string titleName, int i = 0)
         {
             frm_Main = frm as frmCourseMain;
-            bool flag = false;
+            bool confirmed = false;
             frm_NodeProp = new frmNodeProp();
             frm_NodeProp.CurrentTimeString = currentTimeString;
             frm_NodeProp.Duration = duration;
@@ -57,9 +57,9 @@ namespace CourseWareFactory
 
             if (frm_NodeProp.ShowDialog(frm) == DialogResult.OK)
             {
-                flag = true;
+                confirmed = true;
             }
-            return flag;
+            return confirmed;
         }
         /// <summary>
         /// 显示时间点
@@ -71,7 +71,7 @@ namespace CourseWareFactory
         /// <returns></returns>
         public static bool Show_NodeProp(Form frm, string timePot, int left, int top, int i = 0)
         {
-            bool flag = false;
+            bool confirmed = false;
             frm_NodeProp = new frmNodeProp();
             frm_Main = frm as frmCourseMain;
             frm_NodeProp.TimePot = timePot;
@@ -86,9 +86,9 @@ namespace CourseWareFactory
 
             if (frm_NodeProp.ShowDialog(frm) == DialogResult.OK)
             {
-                flag = true;
+                confirmed = true;
             }
-            return flag;
+            return confirmed;
         }
         
         private void btnOk_Click(object sender, EventArgs e)
@@ -213,13 +213,13 @@ namespace CourseWareFactory
         {
             string str = string.Empty;
 
-            int n;
-            string waa = "";
-            n = tim / 1000;
-            double fw = tim - n * 1000;
-            if (fw.ToString().Length < 3)
+            int totalSeconds;
+            string msText = "";
+            totalSeconds = tim / 1000;
+            double ms = tim - totalSeconds * 1000;
+            if (ms.ToString().Length < 3)
             {
-                waa = "0" + fw.ToString("00");
+                msText = "0" + ms.ToString("00");
             }
             tim = tim / 1000;
             int s = tim % 60;
@@ -231,7 +231,7 @@ namespace CourseWareFactory
             else str = str + min.ToString() + ":";
             if (s.ToString().Length == 1) str = str + "0" + s.ToString();
             else str += s.ToString();
-            str = str + ";" + (waa.Length == 0 ? fw.ToString("000") : Convert.ToInt32(waa) == 0 ? fw.ToString("000") : waa);
+            str = str + ";" + (msText.Length == 0 ? ms.ToString("000") : Convert.ToInt32(msText) == 0 ? ms.ToString("000") : msText);
             return str;
         }
         /// <summary>
@@ -243,18 +243,17 @@ namespace CourseWareFactory
             DateTime de;
             de = new DateTime();
             de = de.AddSeconds(t);
-            string millsecond = "";
+            string roundedSecond = "";
             if (de.Millisecond > 500)
             {
-                millsecond = (de.Second + 1).ToString("00");
+                roundedSecond = (de.Second + 1).ToString("00");
             }
             else
             {
-                millsecond = de.Second.ToString("00");
+                roundedSecond = de.Second.ToString("00");
             }
-            string waa = de.Millisecond.ToString("000");
-            string n = de.Hour.ToString("0") + ":" + de.Minute.ToString("00") + ":" + de.Second.ToString("00") + ";" + waa;
-            return n;
+            string msText = de.Millisecond.ToString("000");
+            return de.Hour.ToString("0") + ":" + de.Minute.ToString("00") + ":" + de.Second.ToString("00") + ";" + msText;
         }
 
         private void btnEditNameCancel_Click(object sender, EventArgs e)
